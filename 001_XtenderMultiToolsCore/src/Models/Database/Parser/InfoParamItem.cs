@@ -1,0 +1,10 @@
+namespace XtenderMultiTools.Core.Models.Database.Parser
+{
+    /// <summary>
+    /// Parameter or info value read from the section after the minute rows.
+    /// </summary>
+    public class InfoParamItem: InfoMinuteData
+    {
+        public InfoType InfoType { get; set; }
+    }
+}
