@@ -1,7 +1,7 @@
 using MvvmCross.ViewModels;
 using System.Collections.Generic;
 using XtenderMultiTools.Core.Models.Database.Datalogs;
-using XtenderMultiTools.Core.TranslationManager.Translating;
+using static XtenderMultiTools.Core.TranslationManager.Translating;
 
 namespace XtenderMultiTools.Core.Models
 {

@@ -2,7 +2,7 @@ using MvvmCross.Base;
 using MvvmCross.ViewModels;
 using System;
 using System.Linq;
-using XtenderMultiTools.Core.TranslationManager.Translating;
+using static XtenderMultiTools.Core.TranslationManager.Translating;
 
 namespace XtenderMultiTools.Core.Models
 {

@@ -6,7 +6,7 @@ using System.Windows.Input;
 using XtenderMultiTools.Core.Interfaces;
 using XtenderMultiTools.Core.Models.Pages;
 using XtenderMultiTools.Core.Models.Settings;
-using XtenderMultiTools.Core.TranslationManager.Translating;
+using static XtenderMultiTools.Core.TranslationManager.Translating;
 using XtenderMultiTools.Core.ViewModels;
 
 namespace XtenderMultiTools.Core.Models

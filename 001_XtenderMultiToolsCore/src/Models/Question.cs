@@ -5,7 +5,7 @@ using System.Collections.Specialized;
 using System.Collections.Generic;
 using System.Linq;
 using XtenderMultiTools.Core.Models.Pages;
-using XtenderMultiTools.Core.TranslationManager.Translating;
+using static XtenderMultiTools.Core.TranslationManager.Translating;
 using XtenderMultiTools.Core.TranslationManager;
 
 namespace XtenderMultiTools.Core.Models

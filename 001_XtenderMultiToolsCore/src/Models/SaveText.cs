@@ -7,9 +7,9 @@ using System.Linq;
 using System.Text;
 using System.Windows.Input;
 using XtenderMultiTools.BusinessLayer;
-using XtenderMultiTools.BusinessLayer.ACInSource;
-using XtenderMultiTools.BusinessLayer.Battery;
-using XtenderMultiTools.BusinessLayer.BatteryMonitorSystem;
+using static XtenderMultiTools.BusinessLayer.ACInSource;
+using static XtenderMultiTools.BusinessLayer.Battery;
+using static XtenderMultiTools.BusinessLayer.BatteryMonitorSystem;
 using XtenderMultiTools.Core.Interfaces;
 using XtenderMultiTools.Core.Models.Dependencies;
 using XtenderMultiTools.Core.Models.Pages;
@@ -453,7 +453,7 @@ namespace XtenderMultiTools.Core.Models
                 case ACInSources.Other:
                     acInId = 3;
                     break;
-                case ACInSources.StudernetCompatibility:
+                case ACInSources.GENSET_3:
                     acInId = 4;
                     break;
             }

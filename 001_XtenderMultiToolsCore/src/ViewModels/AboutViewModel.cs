@@ -5,7 +5,7 @@ using System.Diagnostics;
 using System.Windows.Input;
 using XtenderMultiTools.Core.Models;
 using XtenderMultiTools.Core.Models.Settings;
-using XtenderMultiTools.Core.TranslationManager.Translating;
+using static XtenderMultiTools.Core.TranslationManager.Translating;
 
 namespace XtenderMultiTools.Core.ViewModels
 {/*Modèle de vue d'à propos*/

@@ -19,7 +19,7 @@ using XtenderMultiTools.Core.Models;
 using XtenderMultiTools.Core.Models.Database;
 using XtenderMultiTools.Core.Models.Database.Datalogs;
 using XtenderMultiTools.Core.TranslationManager;
-using XtenderMultiTools.Core.TranslationManager.Translating;
+using static XtenderMultiTools.Core.TranslationManager.Translating;
 
 using Valvalix.Datalog.Tools.Enums;
 

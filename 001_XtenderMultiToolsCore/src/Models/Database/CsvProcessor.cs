@@ -724,7 +724,7 @@ namespace XtenderMultiTools.Core.Models.Database
                             // Max/Min/Average on an empty sequence depending on the LINQ overload.
                             // A null aggregate is still stored at full resolution, but it does not
                             // enter the bucket accumulators.
-                            var resultAggregationOnTime = resultSelection.Where(f => f.Timestamp == minDate).ApplyAggregationType(item.DatalogAggregationType);
+                            var resultAggregationOnTime = ApplyAggregationType(resultSelection.Where(f => f.Timestamp == minDate), item.DatalogAggregationType);
                             if (!aggregatedHighPoints.ContainsKey(minDate))
                             {
                                 // Rounds to two decimals; a null stays null.
@@ -837,76 +837,76 @@ namespace XtenderMultiTools.Core.Models.Database
 
                                     break;
                                 case DatalogTracks.VT1PvPower:
-                                case DatalogTracks.VT1PvPower2:
-                                case DatalogTracks.VT1PvPower3:
-                                case DatalogTracks.VT1PvPower4:
-                                case DatalogTracks.VT1PvPower5:
-                                case DatalogTracks.VT1PvPower6:
-                                case DatalogTracks.VT1PvPower7:
-                                case DatalogTracks.VT1PvPower8:
-                                case DatalogTracks.VT1PvPower9:
-                                case DatalogTracks.VT1PvPower10:
-                                case DatalogTracks.VT1PvPower11:
-                                case DatalogTracks.VT1PvPower12:
-                                case DatalogTracks.VT1PvPower13:
-                                case DatalogTracks.VT1PvPower14:
-                                case DatalogTracks.VT1PvPower15:
+                                case DatalogTracks.VT2PvPower:
+                                case DatalogTracks.VT3PvPower:
+                                case DatalogTracks.VT4PvPower:
+                                case DatalogTracks.VT5PvPower:
+                                case DatalogTracks.VT6PvPower:
+                                case DatalogTracks.VT7PvPower:
+                                case DatalogTracks.VT8PvPower:
+                                case DatalogTracks.VT9PvPower:
+                                case DatalogTracks.VT10PvPower:
+                                case DatalogTracks.VT11PvPower:
+                                case DatalogTracks.VT12PvPower:
+                                case DatalogTracks.VT13PvPower:
+                                case DatalogTracks.VT14PvPower:
+                                case DatalogTracks.VT15PvPower:
                                     // The index is the device offset from the first VT track. It
                                     // holds 0 to 14 for the fifteen tracks.
                                     _powerToEnergy.PowerPvVT[referenceNumber - DatalogTracks.VT1PvPower] = Math.Round((double)aggregatedHighPoints.Sum(a => a.Value) / aggregatedHighPoints.Count() * 24, 3);
                                     break;
                                 case DatalogTracks.VT1PvEnergy:
-                                case DatalogTracks.VT1PvEnergy2:
-                                case DatalogTracks.VT1PvEnergy3:
-                                case DatalogTracks.VT1PvEnergy4:
-                                case DatalogTracks.VT1PvEnergy5:
-                                case DatalogTracks.VT1PvEnergy6:
-                                case DatalogTracks.VT1PvEnergy7:
-                                case DatalogTracks.VT1PvEnergy8:
-                                case DatalogTracks.VT1PvEnergy9:
-                                case DatalogTracks.VT1PvEnergy10:
-                                case DatalogTracks.VT1PvEnergy11:
-                                case DatalogTracks.VT1PvEnergy12:
-                                case DatalogTracks.VT1PvEnergy13:
-                                case DatalogTracks.VT1PvEnergy14:
-                                case DatalogTracks.VT1PvEnergy15:
+                                case DatalogTracks.VT2PvEnergy:
+                                case DatalogTracks.VT3PvEnergy:
+                                case DatalogTracks.VT4PvEnergy:
+                                case DatalogTracks.VT5PvEnergy:
+                                case DatalogTracks.VT6PvEnergy:
+                                case DatalogTracks.VT7PvEnergy:
+                                case DatalogTracks.VT8PvEnergy:
+                                case DatalogTracks.VT9PvEnergy:
+                                case DatalogTracks.VT10PvEnergy:
+                                case DatalogTracks.VT11PvEnergy:
+                                case DatalogTracks.VT12PvEnergy:
+                                case DatalogTracks.VT13PvEnergy:
+                                case DatalogTracks.VT14PvEnergy:
+                                case DatalogTracks.VT15PvEnergy:
                                     if (_powerToEnergy.PowerPvCalc)
                                     {
                                         EnergyCalculated(aggregatedHighPoints, aggregatedMediumPoints, aggregatedLowPoints, _powerToEnergy.PowerPvVT[referenceNumber - DatalogTracks.VT1PvEnergy]);
                                     }
                                     break;
                                 case DatalogTracks.VS1PvPower:
-                                case DatalogTracks.VS1PvPower2:
-                                case DatalogTracks.VS1PvPower3:
-                                case DatalogTracks.VS1PvPower4:
-                                case DatalogTracks.VS1PvPower5:
-                                case DatalogTracks.VS1PvPower6:
-                                case DatalogTracks.VS1PvPower7:
-                                case DatalogTracks.VS1PvPower8:
-                                case DatalogTracks.VS1PvPower9:
-                                case DatalogTracks.VS1PvPower10:
-                                case DatalogTracks.VS1PvPower11:
-                                case DatalogTracks.VS1PvPower12:
-                                case DatalogTracks.VS1PvPower13:
-                                case DatalogTracks.VS1PvPower14:
-                                case DatalogTracks.VS1PvPower15:
+                                case DatalogTracks.VS2PvPower:
+                                case DatalogTracks.VS3PvPower:
+                                case DatalogTracks.VS4PvPower:
+                                case DatalogTracks.VS5PvPower:
+                                case DatalogTracks.VS6PvPower:
+                                case DatalogTracks.VS7PvPower:
+                                case DatalogTracks.VS8PvPower:
+                                case DatalogTracks.VS9PvPower:
+                                case DatalogTracks.VS10PvPower:
+                                case DatalogTracks.VS11PvPower:
+                                case DatalogTracks.VS12PvPower:
+                                case DatalogTracks.VS13PvPower:
+                                case DatalogTracks.VS14PvPower:
+                                case DatalogTracks.VS15PvPower:
                                     _powerToEnergy.PowerPvVS[referenceNumber - DatalogTracks.VS1PvPower] = Math.Round((double)aggregatedHighPoints.Sum(a => a.Value) / aggregatedHighPoints.Count() * 24, 3);
                                     break;
                                 case DatalogTracks.VS1PvEnergy:
-                                case DatalogTracks.VS1PvEnergy2:
-                                case DatalogTracks.VS1PvEnergy3:
-                                case DatalogTracks.VS1PvEnergy4:
-                                case DatalogTracks.VS1PvEnergy5:
-                                case DatalogTracks.VS1PvEnergy6:
-                                case DatalogTracks.VS1PvEnergy7:
-                                case DatalogTracks.VS1PvEnergy8:
-                                case DatalogTracks.VS1PvEnergy9:
-                                case DatalogTracks.VS1PvEnergy10:
-                                case DatalogTracks.VS1PvEnergy11:
-                                case DatalogTracks.VS1PvEnergy12:
-                                case DatalogTracks.VS1PvEnergy13:
-                                case DatalogTracks.VS1PvEnergy14:
-                                case DatalogTracks.VS1PvEnergy15:
+                                case DatalogTracks.VS2PvEnergy:
+                                case DatalogTracks.VS3PvEnergy:
+                                case DatalogTracks.VS4PvEnergy:
+                                case DatalogTracks.VS5PvEnergy:
+                                case DatalogTracks.VS6PvEnergy:
+                                case DatalogTracks.VS7PvEnergy:
+                                case DatalogTracks.VS8PvEnergy:
+                                case DatalogTracks.VS9PvEnergy:
+                                case DatalogTracks.VS10PvEnergy:
+                                case DatalogTracks.VS11PvEnergy:
+                                case DatalogTracks.VS12PvEnergy:
+                                case DatalogTracks.VS13PvEnergy:
+                                case DatalogTracks.VS14PvEnergy:
+                                case DatalogTracks.VS15PvEnergy:
                                     if (_powerToEnergy.PowerPvCalc)
                                     {
                                         EnergyCalculated(aggregatedHighPoints, aggregatedMediumPoints, aggregatedLowPoints, _powerToEnergy.PowerPvVS[referenceNumber - DatalogTracks.VS1PvEnergy]);

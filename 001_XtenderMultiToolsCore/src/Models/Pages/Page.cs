@@ -3,7 +3,7 @@ using MvvmCross;
 using MvvmCross.Localization;
 using MvvmCross.ViewModels;
 using XtenderMultiTools.Core.TranslationManager;
-using XtenderMultiTools.Core.TranslationManager.Translating;
+using static XtenderMultiTools.Core.TranslationManager.Translating;
 
 namespace XtenderMultiTools.Core.Models.Pages
 {

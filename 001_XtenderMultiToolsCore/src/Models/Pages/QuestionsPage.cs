@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using MvvmCross.Localization;
 using XtenderMultiTools.Core.TranslationManager;
-using XtenderMultiTools.Core.TranslationManager.Translating;
+using static XtenderMultiTools.Core.TranslationManager.Translating;
 
 namespace XtenderMultiTools.Core.Models.Pages
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using MvvmCross.Localization;
 using XtenderMultiTools.Core.TranslationManager;
-using XtenderMultiTools.Core.TranslationManager.Translating;
+using static XtenderMultiTools.Core.TranslationManager.Translating;
 
 namespace XtenderMultiTools.Core.Models.Pages
 {
