@@ -1,7 +1,10 @@
+using MvvmCross;
 using MvvmCross.Platforms.Wpf.Core;
 using MvvmCross.Platforms.Wpf.Presenters;
 using MvvmCross.ViewModels;
 using System.Windows.Controls;
+using XtenderMultiTools.Core.Interfaces;
+using XtenderMultiTools.Wpf.Implementations;
 
 using XtirConfiguration = XtenderMultiTools.Core.App;
 
@@ -15,6 +18,13 @@ namespace XtenderMultiTools.Wpf.MvvmCrossOverrides
         protected override IMvxWpfViewPresenter CreateViewPresenter(ContentControl root)
         {
             return new MvxWpfViewPresenterSingleton(root);
+        }
+
+        protected override void InitializeFirstChance()
+        {
+            Mvx.IoCProvider.RegisterSingleton<IFileHelper>(new FileHelper());
+            Mvx.IoCProvider.RegisterSingleton<IChartHelper>(new ChartHelper());
+            base.InitializeFirstChance();
         }
 
         protected override IMvxApplication CreateApp()
