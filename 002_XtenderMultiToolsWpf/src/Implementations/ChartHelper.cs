@@ -280,7 +280,7 @@ namespace XtenderMultiTools.Wpf.Implementations
             double ratioWidth = imageWidth / areaWidth;
             double ratioHeight = imageHeight / areaHeight;
             if (widthTooBig && heightTooBig)
-                divider = Math.Min(ratioWidth, ratioHeight);
+                divider = Math.Max(ratioWidth, ratioHeight);
             else if (widthTooBig)
                 divider = ratioWidth;
             else if (heightTooBig)
