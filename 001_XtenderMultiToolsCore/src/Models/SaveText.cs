@@ -585,7 +585,7 @@ namespace XtenderMultiTools.Core.Models
 
                     // If the device name does not parse, the line is always written. In that case
                     // device holds the enum default and is not used for the other rules.
-                    var isUnknownDevice = !Enum.TryParse(reference.Device.ToUpper(), out Devices device);
+                    var isUnknownDevice = !Enum.TryParse(reference.Device, true, out Devices device);
                     if (device == Devices.RCC)
                     {
                         _isRCCPresent = true;
