@@ -901,6 +901,7 @@ namespace XtenderMultiTools.Core.ViewModels
             IsDataLoading = true;
 
             var conn = SQLiteDatabaseManager.Instance.TryGet<SQLiteDatalogsDatabase>(SelectedDatabaseName);
+            conn.Connection.Open();
             const string maxMinSql = "SELECT {0}(Timestamp) FROM {1}s";
 
             var mapping = new Type[]

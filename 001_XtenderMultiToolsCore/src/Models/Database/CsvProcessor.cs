@@ -110,6 +110,8 @@ namespace XtenderMultiTools.Core.Models.Database
                     }.ToArray()
                 );
 
+                dbConn.Connection.Insert(new FileParsed { FileName = _filename, FileDate = fileDateTime.Value });
+
                 result.Commit();
                 return true;
             }
@@ -335,7 +337,7 @@ namespace XtenderMultiTools.Core.Models.Database
                 // Battery voltage max
                 new RefsAndGroups
                 {
-                    ReadNumber = new[] { 7030, 3092, 11039, 15054 },
+                    ReadNumber = new[] { 7030, 3091, 11039, 15054 },
                     DatalogAggregationType = DatalogAggregationType.Max,
                     WriteTrack = DatalogTracks.BatVoltageMax
                 },
@@ -688,7 +690,7 @@ namespace XtenderMultiTools.Core.Models.Database
                         }
                         else if (item.WriteTrack == DatalogTracks.BatVoltageMax && hasBsp == false)
                         {
-                            item.ReadNumber = new[] { 3092, 11039, 15054 };
+                            item.ReadNumber = new[] { 3091, 11039, 15054 };
                         }
                         else if (item.WriteTrack == DatalogTracks.BspCurrent || item.WriteTrack == DatalogTracks.BspSoc)
                         {
