@@ -15,6 +15,7 @@ using XtenderMultiTools.Core.Models.Database.Parser;
 using XtenderMultiTools.Core.Models.Settings;
 using XtenderMultiTools.Core.ViewModels;
 using XtenderMultiTools.Start;
+using Valvalix.Datalog.Tools.Enums;
 
 namespace XtenderMultiTools.Tests
 {
@@ -101,6 +102,156 @@ namespace XtenderMultiTools.Tests
             Assert.Equal(5, vm.DayMissing);
             Assert.Equal(new[] { 52.0, 54.0 }, vm.AllSeries["BatVoltageMax"].Points.Where(p => p.Value != null).Select(p => p.Value.Value));
             Assert.Equal(new[] { new DateTime(2020, 6, 15), new DateTime(2020, 6, 16) }, vm.SpecDates.Where(d => d.StyleName == "Base").Select(d => d.Date));
+        }
+
+        [Fact]
+        public async Task CancelStopsTheImportAfterTheCurrentFile()
+        {
+            var vm = await ShowGraphsAsync();
+            var files = new[]
+            {
+                WriteDay(new DateTime(2020, 6, 15), 52, 1, 4, 3),
+                WriteDay(new DateTime(2020, 6, 16), 54, 2, 6, 5),
+            };
+            CommonFileDialog.Chooser = _ => files;
+            vm.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(vm.LoadingText) && vm.LoadingText.EndsWith(" : 0 / 2")) vm.CancelCommand.Execute(null); };
+
+            vm.LoadDatalogsCommand.Execute(null);
+            WaitFor(() => vm.TotalDays == 7 && !vm.IsDataLoading);
+
+            Assert.False(vm.IsImportingCSV);
+            Assert.Equal(4, vm.ConsommationkWh);
+            Assert.Equal(new[] { "LG200615.CSV" }, Query<string>("SELECT FileName FROM FilesParsed"));
+        }
+
+        [Fact]
+        public async Task AnExistingDatabaseOpensFromTheRecentListAndFromTheDialog()
+        {
+            await Host.StartAsync();
+            Process(WriteDay(new DateTime(2020, 6, 15), 52, 1, 4, 3));
+
+            await Host.Navigation.Navigate<GraphsViewModel, string>(_site + ".studb");
+            var vm = (GraphsViewModel)Host.Shown;
+            WaitFor(() => vm.TotalDays == 7 && !vm.IsDataLoading);
+            Assert.Equal(4, vm.ConsommationkWh);
+
+            ((MenuViewModel)Host.Navigation.Shown[0]).GoTo.Execute("GraphsViewModel");
+            vm = (GraphsViewModel)Host.Shown;
+            CommonFileDialog.Chooser = _ => new[] { _site + ".studb" };
+            vm.OpenDatalogsCommand.Execute(null);
+            WaitFor(() => vm.TotalDays == 7 && !vm.IsDataLoading);
+            Assert.Equal(4, vm.ConsommationkWh);
+            Assert.Equal(new[] { _site + ".studb" }, Mvx.IoCProvider.Resolve<RecentDatabases>().RecentDatabasesList);
+        }
+
+        [Theory]
+        [InlineData(";")]
+        [InlineData(",")]
+        public void TheParserReadsMinuteParameterInfoAndCardRows(string sep)
+        {
+            var text = string.Join("\n",
+                "V502;Ubat;Off;Off;Pv;Pv;Min",
+                ";I3090;I3028;I3028;I3101;I3101;",
+                ";L1;L1;L2;L1;L2;",
+                "15.06.2020 00:00;48.1;5;0;900;800;0",
+                "no date;1;1;1;1;1;1",
+                "15.06.2020 00:02;48.3",
+                "",
+                "P1108;46.3;46.2",
+                "I3083;4;5",
+                "",
+                "",
+                "L1:XTM Soft:1 Cmd:2 Pwr:3 Params:4 FID:0x11").Replace(";", sep);
+            var parser = new ValvalixCsvParser(Encoding.ASCII.GetBytes(text));
+
+            parser.Parse();
+
+            Assert.Equal(new double?[] { 48.1, 5, 0, 0, 800, 48.3, null, null, null, null }, parser.MinuteData.Select(m => m.Value));
+            Assert.Equal(new DateTime(2020, 6, 15, 0, 2, 0), parser.MinuteData.Last().DateTime);
+            Assert.True(parser.CsvRowEmpty);
+            Assert.Equal(5, parser.CsvXtOff);
+            Assert.Equal(new double?[] { 46.3 }, parser.ParamInfoData[1108].Select(p => p.Value));
+            Assert.Equal(InfoType.Param, parser.ParamInfoData[1108][0].InfoType);
+            Assert.Equal(new double?[] { 4, 5 }, parser.ParamInfoData[3083].Select(p => p.Value));
+            Assert.Equal(InfoType.Info, parser.ParamInfoData[3083][0].InfoType);
+            Assert.Equal(new DateTime(2020, 6, 15), parser.ParamInfoData[3083][0].DateTime);
+            Assert.Equal(new[] { "L1:XTM Soft:1 Cmd:2 Pwr:3 Params:4 FID:0x11" }, parser.IdCards);
+        }
+
+        [Fact]
+        public async Task TheProcessorAggregatesEachTable()
+        {
+            await Host.StartAsync();
+            var day = new DateTime(2020, 6, 15);
+
+            Process(WriteDay(day, 52, 1, 4, 3));
+
+            Assert.Equal(49, Value("High", DatalogTracks.BatVoltageMax, day.AddMinutes(3)));
+            Assert.Equal(52, Value("Medium", DatalogTracks.BatVoltageMax, day));
+            Assert.Equal(46.5, Value("Medium", DatalogTracks.BatVoltageMin, day));
+            Assert.Equal(50.5, Value("Medium", DatalogTracks.BatVoltageAvg, day));
+            Assert.Equal(107, Value("Medium", DatalogTracks.PowerActiveACout, day));
+            Assert.Equal(52, Value("Low", DatalogTracks.BatVoltageMax, day));
+            Assert.Equal(46.3, Value("Low", DatalogTracks.BatVoltageLVD, day));
+            foreach (var table in new[] { "High", "Medium", "Low" })
+                Assert.Equal(new double?[] { 4 }, Query<double?>($"SELECT Value FROM {table}DataPoints WHERE ReferenceNumber = @Track", new { Track = (int)DatalogTracks.EnergyACout }));
+        }
+
+        [Fact]
+        public async Task TheProcessorKeepsEachTableForItsRetention()
+        {
+            await Host.StartAsync();
+            var day = new DateTime(2020, 6, 15);
+
+            Process(WriteDay(day, 52, 1, 4, 3));
+            Process(WriteDay(day.AddDays(31), 52, 1, 4, 3));
+            Process(WriteDay(day.AddDays(-200), 52, 1, 4, 3));
+
+            Assert.Null(Value("High", DatalogTracks.EnergyACout, day));
+            Assert.Equal(4, Value("Medium", DatalogTracks.EnergyACout, day));
+            Assert.Equal(4, Value("High", DatalogTracks.EnergyACout, day.AddDays(31)));
+            Assert.Null(Value("Medium", DatalogTracks.EnergyACout, day.AddDays(-200)));
+            Assert.Equal(4, Value("Low", DatalogTracks.EnergyACout, day.AddDays(-200)));
+        }
+
+        [Fact]
+        public async Task TheProcessorStoresEachDeviceCardOnce()
+        {
+            await Host.StartAsync();
+            var cards = new[]
+            {
+                "L1:XTM 4000-48 Soft:1.6 Cmd:V3 Pwr:V2 Params:1.6 FID:0x11",
+                "BSP:BSP-500 Soft:1.6 Cmd:V1 Params:1.6 FID:0x22",
+                "XCOM:Xcom-232i Soft:1.6 Cmd:V1 FID:0x33",
+                "VT1:VT-80 Soft:1.6 FID:0x44",
+            };
+
+            Process(WriteDay(new DateTime(2020, 6, 15), 52, 1, 4, 3, ";", cards));
+            Process(WriteDay(new DateTime(2020, 6, 16), 52, 1, 4, 3, ";", cards));
+
+            Assert.Equal(new[] { "L1|XTM 4000-48|V2|1.6|0x11", "BSP|BSP-500||1.6|0x22", "XCOM|Xcom-232i|||0x33" },
+                Query<string>("SELECT [Group] || '|' || DeviceName || '|' || HardPwrVersion || '|' || ParamAmount || '|' || FactoryIdentifier FROM DeviceIdCards ORDER BY Id"));
+            // With a BSP the battery average comes from the BSP alone, which this file does not hold.
+            Assert.Empty(Query<double?>("SELECT Value FROM HighDataPoints WHERE ReferenceNumber = @Track", new { Track = (int)DatalogTracks.BatVoltageAvg }));
+        }
+
+        private void Process(string path)
+        {
+            var parser = new ValvalixCsvParser(File.ReadAllBytes(path));
+            parser.Parse();
+            Assert.True(new CsvProcessor(parser, _site, Path.GetFileName(path)).Process());
+        }
+
+        private List<T> Query<T>(string sql, object param = null)
+        {
+            using var connection = new SqliteConnection($"Data Source={_site}.studb");
+            return connection.Query<T>(sql, param).ToList();
+        }
+
+        private double? Value(string table, DatalogTracks track, DateTime timestamp)
+        {
+            return Query<double?>($"SELECT Value FROM {table}DataPoints WHERE ReferenceNumber = @Track AND Timestamp = @Timestamp",
+                new { Track = (int)track, Timestamp = timestamp }).SingleOrDefault();
         }
     }
 }
