@@ -102,6 +102,13 @@ namespace XtenderMultiTools.Tests
             Assert.Equal(5, vm.DayMissing);
             Assert.Equal(new[] { 52.0, 54.0 }, vm.AllSeries["BatVoltageMax"].Points.Where(p => p.Value != null).Select(p => p.Value.Value));
             Assert.Equal(new[] { new DateTime(2020, 6, 15), new DateTime(2020, 6, 16) }, vm.SpecDates.Where(d => d.StyleName == "Base").Select(d => d.Date));
+
+            vm.ChangeRangeCommand.Execute("day");
+            WaitFor(() => vm.TotalDays == 1 && !vm.IsDataLoading);
+
+            Assert.Equal(6, vm.ConsommationkWh);
+            Assert.Equal(54, vm.AllSeries["BatVoltageMax"].Points.Where(p => p.Value != null).Select(p => p.Value).First());
+            Assert.Equal(15, vm.AllSeries["BatVoltageMax"].Points.Count(p => p.Value != null));
         }
 
         [Fact]
