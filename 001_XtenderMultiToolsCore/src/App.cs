@@ -65,10 +65,10 @@ namespace XtenderMultiTools.Core
                     min = Utils.ToDouble(answer.Choices[0]),
                     max = Utils.ToDouble(answer.Choices[1]),
                     steps = Utils.ToDouble(answer.Choices[2]);
-                // For PBCAD the capacity is shown in kWh and the Unit of the answer is switched as
+                // For LITHIUM_FER_PHOSPHATE the capacity is shown in kWh and the Unit of the answer is switched as
                 // a side effect of reading. Any other technology is shown in Ah. Value, bounds and
                 // step are all converted so clamping happens in the displayed unit.
-                if (manager[Questions.BATTERY_TECHNOLOGY, true].FinalAnswer == Battery.Batteries.PBCAD.ToString())
+                if (manager[Questions.BATTERY_TECHNOLOGY, true].FinalAnswer == Battery.Batteries.LITHIUM_FER_PHOSPHATE.ToString())
                 {
                     answer.Unit = Units.KILO_WATT_HOUR;
                     val = SocToVoltage(val);
@@ -94,10 +94,10 @@ namespace XtenderMultiTools.Core
                 double min = Utils.ToDouble(answer.Choices[0]),
                     max = Utils.ToDouble(answer.Choices[1]),
                     steps = Utils.ToDouble(answer.Choices[2]);
-                // For PBCAD only, the typed value is in kWh and is turned back into Ah before
+                // For LITHIUM_FER_PHOSPHATE only, the typed value is in kWh and is turned back into Ah before
                 // clamping against the Ah bounds in Choices, so the stored answer is always in Ah.
                 // For example, 9.6 kWh at 48 V is 200 Ah.
-                if (manager[Questions.BATTERY_TECHNOLOGY, true].FinalAnswer == Battery.Batteries.PBCAD.ToString()) valDouble = VoltageToSoc(valDouble);
+                if (manager[Questions.BATTERY_TECHNOLOGY, true].FinalAnswer == Battery.Batteries.LITHIUM_FER_PHOSPHATE.ToString()) valDouble = VoltageToSoc(valDouble);
                 double val = Utils.InRange(valDouble, min, max, steps, true);
                 answer.FinalAnswer = val.ToString();
             });
@@ -214,12 +214,12 @@ namespace XtenderMultiTools.Core
                 new Answer(Questions.VT40_IN_SYSTEM, Answer.AnswerType.Combobox, SolarCharger.SolarChargers.VT40.ToString()) { FinalAnswerDefaultFunc = () => "0", Choices = Utils.GetRange(0, 15), FilteredChoicesFunc = SolarWithSameVInBis(Questions.VT65_IN_SYSTEM, Questions.VT80_IN_SYSTEM, Questions.VT40_IN_SYSTEM) },
                 new Answer(Questions.VT65_IN_SYSTEM, Answer.AnswerType.Combobox, SolarCharger.SolarChargers.VT65.ToString()) { FinalAnswerDefaultFunc = () => "0", Choices = Utils.GetRange(0, 15), FilteredChoicesFunc = SolarWithSameVInBis(Questions.VT80_IN_SYSTEM, Questions.VT40_IN_SYSTEM, Questions.VT65_IN_SYSTEM) },
                 new Answer(Questions.VT80_IN_SYSTEM, Answer.AnswerType.Combobox, SolarCharger.SolarChargers.VT80.ToString()) { FinalAnswerDefaultFunc = () => "0", Choices = Utils.GetRange(0, 15), FilteredChoicesFunc = SolarWithSameVInBis(Questions.VT65_IN_SYSTEM, Questions.VT40_IN_SYSTEM, Questions.VT80_IN_SYSTEM) } } });
-            // DK5S48 and DK10S48 chargers are offered only on 48 V batteries and only when a solar
+            // VS70 and VS120 chargers are offered only on 48 V batteries and only when a solar
             // charger is present.
             var is48DKBS = new Dependency(systemQs[0], () => manager[Questions.BATTERY_NOMINAL_VOLTAGE, true].FinalAnswer == "48");
             qs.Add(new Question(Questions.VS_IN_SYSTEM, new List<Dependency> { is48DKBS, isSolarChargerUsed }) { IsHorizontal = false, Answers = {
-                new Answer(Questions.VS70_IN_SYSTEM, Answer.AnswerType.Combobox, SolarCharger.SolarChargers.DK5S48.ToString()) { FinalAnswerDefaultFunc = () => "0", Choices = Utils.GetRange(0, 15), FilteredChoicesFunc = SolarWithSameVIn(Questions.VS120_IN_SYSTEM, Questions.VS70_IN_SYSTEM) },
-                new Answer(Questions.VS120_IN_SYSTEM, Answer.AnswerType.Combobox, SolarCharger.SolarChargers.DK10S48.ToString()) { FinalAnswerDefaultFunc = () => "0", Choices = Utils.GetRange(0, 15), FilteredChoicesFunc = SolarWithSameVIn(Questions.VS70_IN_SYSTEM, Questions.VS120_IN_SYSTEM) } } });
+                new Answer(Questions.VS70_IN_SYSTEM, Answer.AnswerType.Combobox, SolarCharger.SolarChargers.VS70.ToString()) { FinalAnswerDefaultFunc = () => "0", Choices = Utils.GetRange(0, 15), FilteredChoicesFunc = SolarWithSameVIn(Questions.VS120_IN_SYSTEM, Questions.VS70_IN_SYSTEM) },
+                new Answer(Questions.VS120_IN_SYSTEM, Answer.AnswerType.Combobox, SolarCharger.SolarChargers.VS120.ToString()) { FinalAnswerDefaultFunc = () => "0", Choices = Utils.GetRange(0, 15), FilteredChoicesFunc = SolarWithSameVIn(Questions.VS70_IN_SYSTEM, Questions.VS120_IN_SYSTEM) } } });
             qs.Add(new Question(Questions.BATTERY_MONITOR_SYSTEM) { Answers = { new Answer(Questions.BATTERY_MONITOR_SYSTEM, Answer.AnswerType.Combobox) { Choices = ValvalixProductsInfos.BATTERY_MONITOR_SYSTEM.ConvertAll(bms => bms.Model.ToString()) } } });
 
             lstPages.Add(new QuestionsPage(Pages.T_DEVICE, qs));
@@ -231,15 +231,15 @@ namespace XtenderMultiTools.Core
             var questionConnectedACIn = new Question(Questions.CONNECTED_TO_AC_IN, new List<Dependency> { isXTUsed, new Dependency(systemQs[3], null) });
             questionConnectedACIn.Answers.Add(new Answer(Questions.CONNECTED_TO_AC_IN, Answer.AnswerType.Combobox) { Choices = ValvalixProductsInfos.ACIN_SOURCES.ConvertAll(acin => acin.Source.ToString()), FilteredChoicesFunc = choices => {
                 var newChoice = new List<string>(choices);
-                // On single-phase systems, DIESEL is removed as an AC source.
-                if (manager[Questions.PHASES_IN_SYSTEM, true].FinalAnswer == Phases.PHASES_IN_SYSTEM_1) newChoice.Remove(ACInSource.ACInSources.DIESEL.ToString());
+                // On single-phase systems, GENSET_3 is removed as an AC source.
+                if (manager[Questions.PHASES_IN_SYSTEM, true].FinalAnswer == Phases.PHASES_IN_SYSTEM_1) newChoice.Remove(ACInSource.ACInSources.GENSET_3.ToString());
                 return newChoice;
             }});
             qs.Add(questionConnectedACIn);
-            var isCBUsed = new Dependency(questionConnectedACIn, () => manager[Questions.CONNECTED_TO_AC_IN, true].FinalAnswer == ACInSource.ACInSources.MAINS.ToString() || manager[Questions.CONNECTED_TO_AC_IN, true].FinalAnswer == ACInSource.ACInSources.DIESEL_AND_MAINS.ToString());
+            var isCBUsed = new Dependency(questionConnectedACIn, () => manager[Questions.CONNECTED_TO_AC_IN, true].FinalAnswer == ACInSource.ACInSources.GRID.ToString() || manager[Questions.CONNECTED_TO_AC_IN, true].FinalAnswer == ACInSource.ACInSources.BOTH_THROUGH_SWITCH.ToString());
             qs.Add(new Question(Questions.CIRCUIT_BREAKER_VALUE, new List<Dependency> { isCBUsed, isXTUsed })
                 { Answers = { new Answer(Questions.CIRCUIT_BREAKER_VALUE, Answer.AnswerType.Number, Units.AMPERE) { Choices = new List<string>{ "0", "250", "1" }, FinalAnswerRendererFunc = GenFromInt(Units.AMPERE) } } });
-            var isGensetPowerUsed = new Dependency(questionConnectedACIn, () => manager[Questions.CONNECTED_TO_AC_IN, true].FinalAnswer == ACInSource.ACInSources.GENSET.ToString() || manager[Questions.CONNECTED_TO_AC_IN, true].FinalAnswer == ACInSource.ACInSources.DIESEL.ToString() || manager[Questions.CONNECTED_TO_AC_IN, true].FinalAnswer == ACInSource.ACInSources.DIESEL_AND_MAINS.ToString());
+            var isGensetPowerUsed = new Dependency(questionConnectedACIn, () => manager[Questions.CONNECTED_TO_AC_IN, true].FinalAnswer == ACInSource.ACInSources.GENSET.ToString() || manager[Questions.CONNECTED_TO_AC_IN, true].FinalAnswer == ACInSource.ACInSources.GENSET_3.ToString() || manager[Questions.CONNECTED_TO_AC_IN, true].FinalAnswer == ACInSource.ACInSources.BOTH_THROUGH_SWITCH.ToString());
             qs.Add(new Question(Questions.GENSET_POWER_VALUE, new List<Dependency> { isGensetPowerUsed, isXTUsed })
                 { Answers = { new Answer(Questions.GENSET_POWER_VALUE, Answer.AnswerType.Number, Units.WATT) { Choices = new List<string>{ "200", "32000", "10" }, FinalAnswerRendererFunc = GenFromInt(Units.WATT) } } });
 
@@ -247,8 +247,8 @@ namespace XtenderMultiTools.Core
 
             qs = new List<Question>();
 
-            // Battery settings are asked for only when the monitor is not BMG.
-            var questionBatteryMonitorUsed = new Dependency(deviceQs[3], () => manager[Questions.BATTERY_MONITOR_SYSTEM, true].FinalAnswer != BatteryMonitorSystem.BatteryMonitorSystems.BMG.ToString());
+            // Battery settings are asked for only when the monitor is not XCOM_CAN.
+            var questionBatteryMonitorUsed = new Dependency(deviceQs[3], () => manager[Questions.BATTERY_MONITOR_SYSTEM, true].FinalAnswer != BatteryMonitorSystem.BatteryMonitorSystems.XCOM_CAN.ToString());
             qs.Add(new Question(Questions.BATTERY_TECHNOLOGY, new List<Dependency> { questionBatteryMonitorUsed }) { Answers = { new Answer(Questions.BATTERY_TECHNOLOGY, Answer.AnswerType.Combobox) { Choices = ValvalixProductsInfos.BATTERIES.ConvertAll(bat => bat.Model.ToString()), Note = Paths.PBAGM_NOTE } } });
 
             List<Dependency> dependenciesForBatteryCapacity = new List<Dependency> {
@@ -271,14 +271,14 @@ namespace XtenderMultiTools.Core
             qs.Add(new Question(Questions.BATTERY_CAPACITY, dependenciesForBatteryCapacity)
                 { Answers = { new Answer(Questions.BATTERY_CAPACITY, Answer.AnswerType.Number) {
                     // The capacity range is stored in Ah, and is converted for display when the
-                    // technology is PBCAD.
+                    // technology is LITHIUM_FER_PHOSPHATE.
                     Choices = new List<string>{ "20", "20000", "5" },
                     FinalAnswerDefaultFunc = () => $"{Math.Round(GetBatteryCapacity(), MidpointRounding.AwayFromZero)}",
                     FinalAnswerRendererFunc = GenFromMVPerTempCell(Units.AMPERE_HOUR)
                 } } }
             );
-            // Only KPMLU matches this condition.
-            var isBatteryTechnologyKMPLusOrGBLGel = new Dependency(qs[0], () => manager[Questions.BATTERY_TECHNOLOGY, true].FinalAnswer == Battery.Batteries.KPMLU.ToString());
+            // Only SPECIFIC_BATTERY matches this condition.
+            var isBatteryTechnologyKMPLusOrGBLGel = new Dependency(qs[0], () => manager[Questions.BATTERY_TECHNOLOGY, true].FinalAnswer == Battery.Batteries.SPECIFIC_BATTERY.ToString());
             // The qs[1] dependency (battery capacity) only refreshes the charge current default.
             qs.Add(new Question(Questions.BATTERY_CHARGE_CURRENT, new List<Dependency> { questionBatteryMonitorUsed, isBatteryTechnologyKMPLusOrGBLGel, new Dependency(qs[1], null) { OnlyUpdate = true } })
                 { Answers = { new Answer(Questions.BATTERY_CHARGE_CURRENT, Answer.AnswerType.Number, Units.AMPERE_DC) {
@@ -440,12 +440,12 @@ namespace XtenderMultiTools.Core
             if (xt is null || nominalVoltage is null) return 0;
             // Total inverter power is model power times the unit count.
             var power = xt.Power * Utils.ToInt(manager[Questions.XT_IN_SYSTEM_C, true].FinalAnswer);
-            // Inverter formula: factor × power / voltage / 2, where the factor is 1 with BMG and
-            // 2.5 otherwise. For example, 2 × 3000 W at 48 V without BMG gives 2.5 × 6000 / 48 / 2
+            // Inverter formula: factor × power / voltage / 2, where the factor is 1 with XCOM_CAN and
+            // 2.5 otherwise. For example, 2 × 3000 W at 48 V without XCOM_CAN gives 2.5 × 6000 / 48 / 2
             // ≈ 156 Ah. Without an inverter, the result is three times the solar charge current
             // base.
             double batteryCapacity = manager[Questions.XT_IN_SYSTEM, true].FinalAnswer == Select.YES ? // Xt formula is used
-                ((manager[Questions.BATTERY_MONITOR_SYSTEM, true].FinalAnswer == BatteryMonitorSystem.BatteryMonitorSystems.BMG.ToString()) ? 1 : 2.5) * power / Utils.ToDouble(nominalVoltage) / 2 :
+                ((manager[Questions.BATTERY_MONITOR_SYSTEM, true].FinalAnswer == BatteryMonitorSystem.BatteryMonitorSystems.XCOM_CAN.ToString()) ? 1 : 2.5) * power / Utils.ToDouble(nominalVoltage) / 2 :
                     // Solar charger formula is used
                     3 * FunctionValue.GetSolarIChargeBase(manager.GetAllValues());
             return batteryCapacity;

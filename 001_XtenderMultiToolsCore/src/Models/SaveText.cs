@@ -441,16 +441,16 @@ namespace XtenderMultiTools.Core.Models
             Enum.TryParse<ACInSources>(answers["CONNECTED_TO_AC_IN"], out var acInSource);
             switch (acInSource)
             {
-                case ACInSources.None:
+                case ACInSources.NONE:
                     acInId = 0;
                     break;
-                case ACInSources.GenSet:
+                case ACInSources.GENSET:
                     acInId = 1;
                     break;
-                case ACInSources.Grid:
+                case ACInSources.GRID:
                     acInId = 2;
                     break;
-                case ACInSources.Other:
+                case ACInSources.BOTH_THROUGH_SWITCH:
                     acInId = 3;
                     break;
                 case ACInSources.GENSET_3:
@@ -463,19 +463,19 @@ namespace XtenderMultiTools.Core.Models
             Enum.TryParse<Batteries>(answers["BATTERY_TECHNOLOGY"], out var batteryTechnology);
             switch (batteryTechnology)
             {
-                case Batteries.Lead:
+                case Batteries.PB_FLOODED:
                     batteryId = 0;
                     break;
-                case Batteries.AGM:
+                case Batteries.PB_AGM:
                     batteryId = 1;
                     break;
-                case Batteries.OPzS:
+                case Batteries.PB_GEL:
                     batteryId = 2;
                     break;
-                case Batteries.Li:
+                case Batteries.LITHIUM_FER_PHOSPHATE:
                     batteryId = 3;
                     break;
-                case Batteries.Other:
+                case Batteries.SPECIFIC_BATTERY:
                     batteryId = 5;
                     break;
                 default:
@@ -542,8 +542,8 @@ namespace XtenderMultiTools.Core.Models
                         case 7:
                             switch (answers["CONNECTED_TO_AC_IN"])
                             {
-                                case nameof(ACInSources.Grid):
-                                case nameof(ACInSources.Other):
+                                case nameof(ACInSources.GRID):
+                                case nameof(ACInSources.BOTH_THROUGH_SWITCH):
                                     var voltage = false;
                                     //Automatically added in function
                                     if (referenceId == (voltage ? 2019 : 2018))
@@ -558,7 +558,7 @@ namespace XtenderMultiTools.Core.Models
                         case 8:
                             switch (answers["CONNECTED_TO_AC_IN"])
                             {
-                                case nameof(ACInSources.GenSet):
+                                case nameof(ACInSources.GENSET):
                                     content = GetReportLineForRef(reference, answers);
                                     break;
                             }

@@ -28,16 +28,21 @@ namespace XtenderMultiTools.Core.Models
         }
 
         /// <summary>
-        /// Snaps the value to a multiple of step, then clamps it to min..max (both included). With
-        /// round, the result is rounded to the decimals of step and min, so that no binary rest shows.
+        /// Snaps the value to the nearest multiple of step (none when step is 0), then clamps it
+        /// to min..max (both included). With round, the binary rest is rounded away: the result
+        /// keeps no more decimals than step, min and max have, e.g. 2.4 × 24 within 37.92..72 with
+        /// step 0.1 gives 57.6 and not 57.600000000000001. Without it the caller rounds.
         /// </summary>
         public static double InRange(double value, double min, double max, double step, bool round = false)
         {
             if (step > 0)
                 value = Math.Round(value / step, MidpointRounding.AwayFromZero) * step;
             value = Math.Max(min, Math.Min(max, value));
-            if (round)
-                value = Math.Round(value, Math.Min(15, Math.Max(GetDecimalPlaces((decimal)step), GetDecimalPlaces((decimal)min))));
+            if (round && step > 0)
+            {
+                var decimals = new[] { step, min, max }.Max(bound => GetDecimalPlaces((decimal)bound));
+                value = Math.Round(value, Math.Min(15, decimals), MidpointRounding.AwayFromZero);
+            }
             return value;
         }
 

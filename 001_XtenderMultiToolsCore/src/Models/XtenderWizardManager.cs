@@ -17,7 +17,8 @@ namespace XtenderMultiTools.Core.Models
         private int _page;
 
         /// <summary>
-        /// Raised when the user leaves the wizard for the home screen.
+        /// For closing the wizard's view model, which subscribes to it. Nothing in the Core raises
+        /// it: the wizard's GoHome command resets the manager and navigates to the menu itself.
         /// </summary>
         public event Action GoHomeAction;
 
@@ -85,11 +86,6 @@ namespace XtenderMultiTools.Core.Models
         {
             while (Page < Pages.Count - 1 && CurrentPage.IsPageValid)
                 Next();
-        }
-
-        public void GoHome()
-        {
-            GoHomeAction?.Invoke();
         }
 
         public void RemoveEvents()

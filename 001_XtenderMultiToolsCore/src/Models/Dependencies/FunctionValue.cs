@@ -165,9 +165,9 @@ namespace XtenderMultiTools.Core.Models.Dependencies
                         else return null;
                         var batMonitorSystem = wiz["BATTERY_MONITOR_SYSTEM"];
                         var batType = wiz["BATTERY_TECHNOLOGY"];
-                        // Either a BSP_500 monitor or this battery technology is enough to keep
+                        // Either a BSP_500A monitor or this battery technology is enough to keep
                         // the value.
-                        if (batMonitorSystem == BatteryMonitorSystem.BatteryMonitorSystems.BSP_500.ToString() || batType == Battery.Batteries.LITHIUM_HV_SERIE_LX2_PYLONTECH_HVL.ToString()) return value;
+                        if (batMonitorSystem == BatteryMonitorSystem.BatteryMonitorSystems.BSP_500A.ToString() || batType == Battery.Batteries.LITHIUM_FER_PHOSPHATE.ToString()) return value;
                         else return null;
                     }},
 
@@ -243,7 +243,7 @@ namespace XtenderMultiTools.Core.Models.Dependencies
                         var wiz = args[0] as CustomDictionary<string, string>;
                         if (wiz == null) return null;
                         var vs70 = wiz["VS70_IN_SYSTEM"].ToInt();
-                        var vs70S = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.SOLAR_CHARGER_VS70);
+                        var vs70S = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.VS70);
                         var batSolarCharge = GetSolarICharge(wiz);
                         var elemNb = GetSolarNbr(wiz);
                         // A VS70's share of the capped solar current is proportional to its weight
@@ -256,7 +256,7 @@ namespace XtenderMultiTools.Core.Models.Dependencies
                         var wiz = args[0] as CustomDictionary<string, string>;
                         if (wiz == null) return null;
                         var vs120 = wiz["VS120_IN_SYSTEM"].ToInt();
-                        var vs120S = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.SOLAR_CHARGER_VS120);
+                        var vs120S = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.VS120);
                         var batSolarCharge = GetSolarICharge(wiz);
                         var elemNb = GetSolarNbr(wiz);
                         if (vs120 > 0) return batSolarCharge * vs120S.Weight / elemNb;
@@ -278,9 +278,9 @@ namespace XtenderMultiTools.Core.Models.Dependencies
                         double nbrOfElem = GetSolarNbr(wiz);
                         var connectedToAcIn = wiz["CONNECTED_TO_AC_IN"];
                         var xtParallelChain = GetXtInParallel(wiz);
-                        // Kept only when solar chargers exist, the source is on AC-In 1 and at
+                        // Kept only when solar chargers exist, the source is GRID and at
                         // most one unit sits per phase.
-                        if (nbrOfElem > 0 && connectedToAcIn == ACInSource.ACInSources.SOURCE_AC_IN_1.ToString() && xtParallelChain <= 1) return value;
+                        if (nbrOfElem > 0 && connectedToAcIn == ACInSource.ACInSources.GRID.ToString() && xtParallelChain <= 1) return value;
                         else return null;
                     } },
 
@@ -326,7 +326,7 @@ namespace XtenderMultiTools.Core.Models.Dependencies
                         var nbrOfElem = GetSolarNbr(wiz);
                         var batType = wiz["BATTERY_TECHNOLOGY"];
                         if (nbrOfElem > 0) return value;
-                        else if (batType == Battery.Batteries.LITHIUM_HV_SERIE_LX2_PYLONTECH_HVL.ToString()) return 30;
+                        else if (batType == Battery.Batteries.LITHIUM_FER_PHOSPHATE.ToString()) return 30;
                         else return 120;
                     } },
 
@@ -481,9 +481,9 @@ namespace XtenderMultiTools.Core.Models.Dependencies
             // battery, so that answer must be set before any charge rule runs.
             var batType = ValvalixProductsInfos.BATTERIES.First(bat => bat.Model.ToString() == wiz["BATTERY_TECHNOLOGY"]);
             double bat_i_max_charge = wiz["BATTERY_CHARGE_CURRENT"].ToDouble();
-            // Only LITHIUM_OTHER uses the current the user typed. Every other technology derives
+            // Only SPECIFIC_BATTERY uses the current the user typed. Every other technology derives
             // it from capacity, e.g. 500 Ah with a ChargeRatio of 5 gives 100 A.
-            if (batType.Model != Battery.Batteries.LITHIUM_OTHER)
+            if (batType.Model != Battery.Batteries.SPECIFIC_BATTERY)
                 bat_i_max_charge = batCapCnt / batType.ChargeRatio;
             return bat_i_max_charge;
         }
@@ -495,11 +495,11 @@ namespace XtenderMultiTools.Core.Models.Dependencies
             var vt80 = wiz["VT80_IN_SYSTEM"].ToInt();
             var vs120 = wiz["VS120_IN_SYSTEM"].ToInt();
             var vs70 = wiz["VS70_IN_SYSTEM"].ToInt();
-            var vt40S = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.SOLAR_CHARGER_VT40);
-            var vt65S = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.SOLAR_CHARGER_VT65);
-            var vt80S = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.SOLAR_CHARGER_VT80);
-            var vs120S = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.SOLAR_CHARGER_VS120);
-            var vs70S = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.SOLAR_CHARGER_VS70);
+            var vt40S = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.VT40);
+            var vt65S = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.VT65);
+            var vt80S = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.VT80);
+            var vs120S = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.VS120);
+            var vs70S = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.VS70);
             // Each charger counts by its Weight rather than as one unit. The per-charger rules
             // divide by this weighted total to get one unit's share.
             return vt40S.Weight * vt40 + vt65S.Weight * vt65 + vt80S.Weight * vt80 + vs120S.Weight * vs120 + vs70S.Weight * vs70;
@@ -512,11 +512,11 @@ namespace XtenderMultiTools.Core.Models.Dependencies
             var vt80 = wiz["VT80_IN_SYSTEM"].ToInt();
             var vs120 = wiz["VS120_IN_SYSTEM"].ToInt();
             var vs70 = wiz["VS70_IN_SYSTEM"].ToInt();
-            var vt40Solar = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.SOLAR_CHARGER_VT40);
-            var vt65Solar = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.SOLAR_CHARGER_VT65);
-            var vt80Solar = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.SOLAR_CHARGER_VT80);
-            var vs120Solar = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.SOLAR_CHARGER_VS120);
-            var vs70Solar = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.SOLAR_CHARGER_VS70);
+            var vt40Solar = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.VT40);
+            var vt65Solar = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.VT65);
+            var vt80Solar = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.VT80);
+            var vs120Solar = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.VS120);
+            var vs70Solar = ValvalixProductsInfos.SOLAR_CHARGERS.First(s => s.Model == SolarCharger.SolarChargers.VS70);
             return vt40Solar.Charge * vt40 + vt65Solar.Charge * vt65 + vt80Solar.Charge * vt80 + vs120Solar.Charge * vs120 + vs70Solar.Charge * vs70;
         }
 
