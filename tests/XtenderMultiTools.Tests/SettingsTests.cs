@@ -27,6 +27,44 @@ namespace XtenderMultiTools.Tests
         private static XtenderWizardManager Wizard => Mvx.IoCProvider.Resolve<XtenderWizardManager>();
 
         [Fact]
+        public async Task SettingsSavedAtTheEndComeBackAtTheNextStart()
+        {
+            var older = WriteFile("older.stuini", "");
+            var template = WriteFile("site.stuini", "");
+            var database = WriteFile("site.studb", "");
+            await StartAsync();
+            Translating.Manager.GetLanguagesIcons()[1].ChangeLanguage.Execute(null);
+            Wizard["NOMINAL_VOLTAGE_FREQUENCY", true].FinalAnswer = "120_60_NVF";
+            Mvx.IoCProvider.Resolve<RecentTemplates>().AddRecentPath(older);
+            Mvx.IoCProvider.Resolve<RecentTemplates>().AddRecentPath(template);
+            Mvx.IoCProvider.Resolve<RecentDatabases>().AddRecentPath(Path.Combine(DataHome, "gone.studb"));
+            Mvx.IoCProvider.Resolve<RecentDatabases>().AddRecentPath(database);
+            Host.Stop();
+
+            Translating.Manager.CurrentCulture = CultureInfo.InvariantCulture;
+            await StartAsync();
+
+            Assert.Equal("fr-CH", Translating.Manager.CurrentCulture.Name);
+            Assert.Equal("120_60_NVF", Wizard["NOMINAL_VOLTAGE_FREQUENCY", true].FinalAnswer);
+            Assert.Equal(new[] { template, older }, Mvx.IoCProvider.Resolve<RecentTemplates>().RecentTemplatesList);
+            Assert.Equal(new[] { database }, Mvx.IoCProvider.Resolve<RecentDatabases>().RecentDatabasesList);
+        }
+
+        [Fact]
+        public async Task AnEmptyLanguageStartsInTheNeutralLanguage()
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(SettingsFile));
+            File.WriteAllText(SettingsFile, "[Basic]\nLanguage=\n");
+            CultureInfo.CurrentCulture = new CultureInfo("fr-CH");
+            Translating.Manager.CurrentCulture = CultureInfo.CurrentCulture;
+
+            await StartAsync();
+
+            Assert.Equal("", Translating.Manager.CurrentCulture.Name);
+            Assert.Equal("Installation configuration", ((MenuViewModel)Host.Shown).ConfigTitle.Translate());
+        }
+
+        [Fact]
         public async Task TheWizardStartsFromAChosenOrARecentTemplate()
         {
             var chosen = WriteFile("chosen.stuini", "[Wizard]\nNOMINAL_VOLTAGE_FREQUENCY=120_60_NVF\n");
