@@ -27,12 +27,12 @@ namespace XtenderMultiTools.Tests
             return vm;
         }
 
-        private static async Task<QuestionsViewModel> OnBatteryPageAsync()
+        private static async Task<QuestionsViewModel> OnBatteryPageAsync(string monitor = "NONE")
         {
             var vm = await OnDevicesPageAsync();
             vm.Choose(Questions.XT_IN_SYSTEM_T, "XTM 4000-48");
             vm.Choose(Questions.XT_IN_SYSTEM_C, "2");
-            vm.Choose(Questions.BATTERY_MONITOR_SYSTEM, "NONE");
+            vm.Choose(Questions.BATTERY_MONITOR_SYSTEM, monitor);
             vm.Next(Pages.T_SUMMARY);
             vm.Next(Pages.T_AC_SOURCE);
             vm.Choose(Questions.CONNECTED_TO_AC_IN, "NONE");
@@ -72,16 +72,8 @@ namespace XtenderMultiTools.Tests
         [Fact]
         public async Task ABspMonitorLeavesTheBatteryQuestionsToTheUser()
         {
-            var vm = await OnDevicesPageAsync();
+            var vm = await OnBatteryPageAsync("BSP_1200A");
             Assert.Equal(new[] { "NONE", "BSP_500A", "BSP_1200A", "XCOM_CAN" }, vm.Offered(Questions.BATTERY_MONITOR_SYSTEM));
-            vm.Choose(Questions.XT_IN_SYSTEM_T, "XTM 4000-48");
-            vm.Choose(Questions.XT_IN_SYSTEM_C, "2");
-            vm.Choose(Questions.BATTERY_MONITOR_SYSTEM, "BSP_1200A");
-            vm.Next(Pages.T_SUMMARY);
-            vm.Next(Pages.T_AC_SOURCE);
-            vm.Choose(Questions.CONNECTED_TO_AC_IN, "GRID");
-            vm.Type(Questions.CIRCUIT_BREAKER_VALUE, "32");
-            vm.Next(Pages.T_BATTERY);
 
             Assert.True(vm.Shows(Questions.BATTERY_TECHNOLOGY));
             vm.Choose(Questions.BATTERY_TECHNOLOGY, "PB_FLOODED");
