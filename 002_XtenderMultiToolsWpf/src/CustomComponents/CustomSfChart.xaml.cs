@@ -1,6 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 using Syncfusion.UI.Xaml.Charts;
+using XtenderMultiTools.Core.ViewModels;
 using XtenderMultiTools.Wpf.Implementations;
 
 namespace XtenderMultiTools.Wpf.CustomComponents {
@@ -22,6 +24,10 @@ namespace XtenderMultiTools.Wpf.CustomComponents {
     public static DependencyProperty LabelFormatProperty = DependencyProperty.Register("LabelFormat", typeof(string), typeof(CustomSfChart), new PropertyMetadata("dd.MM.yy\r\nHH:mm\r\n"));
     public static DependencyProperty MinimumAxisProperty = DependencyProperty.RegisterAttached("MinimumAxis", typeof(string), typeof(CustomSfChart), new PropertyMetadata((object)null));
     public static DependencyProperty MaximumAxisProperty = DependencyProperty.RegisterAttached("MaximumAxis", typeof(string), typeof(CustomSfChart), new PropertyMetadata((object)null));
+    /// <summary>
+    /// Bound to GraphsViewModel.SplitChart: each series in its own pane, with its own Y axis.
+    /// </summary>
+    public static DependencyProperty SplitProperty = DependencyProperty.Register("Split", typeof(bool), typeof(CustomSfChart), new PropertyMetadata(false, (d, e) => ((CustomSfChart)d).SplitSeries((bool)e.NewValue)));
     public ChartSeriesCollection Series
     {
       get { return (ChartSeriesCollection)GetValue(SeriesProperty); }
@@ -53,11 +59,17 @@ namespace XtenderMultiTools.Wpf.CustomComponents {
       get { return (string)GetValue(MaximumAxisProperty); }
       set { SetValue(MaximumAxisProperty, value); }
     }
+    public bool Split
+    {
+      get { return (bool)GetValue(SplitProperty); }
+      set { SetValue(SplitProperty, value); }
+    }
 
 
     public CustomSfChart()
     {
       InitializeComponent();
+      SetBinding(SplitProperty, new Binding("SplitChart"));
       // On unload the owning SfChart is found among the parents and disposed, and its first
       // behaviour is dropped from the global trackball list so that list does not keep it alive.
       this.Unloaded += (sender, e) =>
@@ -71,6 +83,32 @@ namespace XtenderMultiTools.Wpf.CustomComponents {
         }
         chart.Dispose();
       };
+    }
+
+    /// <summary>
+    /// Split puts each series in a row of its own, the first on the chart's secondary axis and the
+    /// others on an axis of their own; otherwise all of them share that axis in one row. The chart
+    /// is then redrawn through UpdateCommand.
+    /// </summary>
+    private void SplitSeries(bool split)
+    {
+      Chart.RowDefinitions.Clear();
+      for (int i = 0; i < Chart.Series.Count; i++)
+      {
+        var series = (CartesianSeries)Chart.Series[i];
+        if (split)
+        {
+          Chart.RowDefinitions.Add(new ChartRowDefinition());
+          if (i > 0)
+          {
+            series.YAxis = new NumericalAxis();
+            SfChart.SetRow(series.YAxis, i);
+          }
+        }
+        else
+          series.YAxis = null;
+      }
+      (DataContext as GraphsViewModel)?.UpdateCommand.Execute(Chart);
     }
   }
 }

@@ -31,6 +31,14 @@ namespace XtenderMultiTools.Wpf.Views
         }
 
         /// <summary>
+        /// ChartHelper.CalendarOpened takes the view model.
+        /// </summary>
+        private void DatePicker_CalendarOpened(object sender, RoutedEventArgs e)
+        {
+            (ViewModel as GraphsViewModel)?.CalendarOpenedCommand.Execute(ViewModel);
+        }
+
+        /// <summary>
         /// GraphsViewModel has no way back to the start menu of its own.
         /// </summary>
         private void Home_Click(object sender, RoutedEventArgs e)
