@@ -429,22 +429,23 @@ namespace XtenderMultiTools.Core
         }
 
         /// <summary>
-        /// Returns 0 when no model or battery voltage is chosen, and the default capacity becomes
-        /// 0.
+        /// Returns 0 when no battery voltage is chosen, or an inverter is used and no model is chosen,
+        /// and the default capacity becomes 0.
         /// </summary>
         private double GetBatteryCapacity()
         {
             var manager = Mvx.IoCProvider.Resolve<XtenderWizardManager>();
             var xt = ValvalixProductsInfos.XTENDERS.FirstOrDefault(xt => xt.ToString() == manager[Questions.XT_IN_SYSTEM_T, true].FinalAnswer);
             var nominalVoltage = manager[Questions.BATTERY_NOMINAL_VOLTAGE, true].FinalAnswer;
-            if (xt is null || nominalVoltage is null) return 0;
+            var isXtUsed = manager[Questions.XT_IN_SYSTEM, true].FinalAnswer == Select.YES;
+            if ((isXtUsed && xt is null) || nominalVoltage is null) return 0;
             // Total inverter power is model power times the unit count.
-            var power = xt.Power * Utils.ToInt(manager[Questions.XT_IN_SYSTEM_C, true].FinalAnswer);
+            var power = (xt?.Power ?? 0) * Utils.ToInt(manager[Questions.XT_IN_SYSTEM_C, true].FinalAnswer);
             // Inverter formula: factor × power / voltage / 2, where the factor is 1 with XCOM_CAN and
             // 2.5 otherwise. For example, 2 × 3000 W at 48 V without XCOM_CAN gives 2.5 × 6000 / 48 / 2
             // ≈ 156 Ah. Without an inverter, the result is three times the solar charge current
             // base.
-            double batteryCapacity = manager[Questions.XT_IN_SYSTEM, true].FinalAnswer == Select.YES ? // Xt formula is used
+            double batteryCapacity = isXtUsed ? // Xt formula is used
                 ((manager[Questions.BATTERY_MONITOR_SYSTEM, true].FinalAnswer == BatteryMonitorSystem.BatteryMonitorSystems.XCOM_CAN.ToString()) ? 1 : 2.5) * power / Utils.ToDouble(nominalVoltage) / 2 :
                     // Solar charger formula is used
                     3 * FunctionValue.GetSolarIChargeBase(manager.GetAllValues());

@@ -182,6 +182,12 @@ namespace XtenderMultiTools.Tests
             // 2 × 80 A + 120 A, shared as 1 + 1 + 2.
             Assert.Equal(280, FunctionValue.GetSolarIChargeBase(values));
             Assert.Equal(4, FunctionValue.GetSolarNbr(values));
+
+            // Without an inverter the default capacity is three times the solar current.
+            vm.Next(Pages.T_SUMMARY);
+            vm.Next(Pages.T_BATTERY);
+            vm.Choose(Questions.BATTERY_TECHNOLOGY, "PB_AGM");
+            Assert.Equal("840", vm.Answer(Questions.BATTERY_CAPACITY).FinalAnswer);
         }
 
         [Fact]
