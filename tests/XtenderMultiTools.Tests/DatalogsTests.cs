@@ -205,6 +205,25 @@ namespace XtenderMultiTools.Tests
         }
 
         [Fact]
+        public async Task AnIncompleteFileTakesItsEnergyTotalsFromThePower()
+        {
+            await Host.StartAsync();
+            var day = new DateTime(2020, 6, 15);
+            var path = WriteDay(day, 52, 1, 4, 3);
+            var lines = File.ReadAllLines(path);
+            for (var m = 0; m < 14; m++)
+                lines[3 + m] = lines[3 + m].Replace($";50.5;{m};", $";50.5;{m * 1440};");
+            lines[17] = $"{day.AddMinutes(14):dd.MM.yyyy HH:mm};46.5";
+            File.WriteAllLines(path, lines);
+
+            Process(path);
+
+            // Input power 0 to 13 × 1440 over the day's 1440 minutes: 91 × 24 = 2184, for the total and L1.
+            Assert.Equal(2184, Value("High", DatalogTracks.EnergyACin, day));
+            Assert.Equal(2184, Value("High", DatalogTracks.EnergyACinL1, day));
+        }
+
+        [Fact]
         public async Task TheProcessorKeepsEachTableForItsRetention()
         {
             await Host.StartAsync();

@@ -35,8 +35,8 @@ namespace XtenderMultiTools.Core.Models.Database
         private byte _csvXtOff;
 
         /// <summary>
-        /// Holds the aggregated points of every resolution until AddItems writes them. It is a
-        /// concurrent stack because SavePoints pushes to it from the Parallel.ForEach workers.
+        /// Holds the aggregated points of every resolution until AddItems writes them. SavePoints
+        /// pushes to it for each list entry.
         /// </summary>
         private ConcurrentStack<DataPoint> points = new ();
 
@@ -615,14 +615,9 @@ namespace XtenderMultiTools.Core.Models.Database
             // hasBsp depends on the id cards inserted by ProcessDeviceIdCardsAsync earlier in this
             // transaction.
             var hasBsp = dbConn.Connection.GetAll<DeviceIdCard>().Any(d => GetDeviceType(d.GetLength()) == DeviceType.BSP);
-            // Up to three list entries are aggregated at once. Each worker keeps its own
-            // dictionaries and accumulators, and only the points stack and _powerToEnergy are
-            // shared.
-            Parallel.ForEach(listToFill, new ParallelOptions()
-            {
-                MaxDegreeOfParallelism = 3,
-            },
-                item =>
+            // The list entries are aggregated one at a time, in list order, so each power estimate
+            // and each total's replacement flag is set before the energy entries that read it.
+            listToFill.ForEach(item =>
             {
                 var aggregatedHighPoints = new Dictionary<DateTime, double?>();
                 var aggregatedMediumPoints = new Dictionary<DateTime, double?>();
@@ -679,7 +674,7 @@ namespace XtenderMultiTools.Core.Models.Database
                         if (item.WriteTrack == DatalogTracks.BatVoltageAvg)
                         {
                             // item is the lambda's copy of the struct, so changing ReadNumber here
-                            // affects only this worker's entry. With a BSP present, the battery
+                            // affects only this list entry. With a BSP present, the battery
                             // average comes only from 7030; otherwise it is combined from the
                             // other devices.
                             item.ReadNumber = hasBsp ? new[] { 7030 } : new[] { 3092, 11039, 15054 };
@@ -991,8 +986,8 @@ namespace XtenderMultiTools.Core.Models.Database
 
         private async Task AddItems(SQLiteDatabase dbConn)
         {
-            // Rows are inserted sorted by track and then by time, regardless of which worker
-            // pushed them.
+            // Rows are inserted sorted by track and then by time, regardless of the order they were
+            // pushed in.
             var orderedPoints = points.OrderBy(i => i.ReferenceNumber).ThenBy(i => i.Timestamp);
 
             // Dapper.Contrib inserts each enumerable as a batch into the table for the given type.
@@ -1083,7 +1078,7 @@ namespace XtenderMultiTools.Core.Models.Database
         }
 
         /// <summary>
-        /// This is a struct, so each Parallel.ForEach worker receives its own copy.
+        /// This is a struct, so each list entry's lambda receives its own copy.
         /// </summary>
         internal struct RefsAndGroups
         {
