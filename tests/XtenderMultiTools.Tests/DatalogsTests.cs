@@ -186,6 +186,21 @@ namespace XtenderMultiTools.Tests
         }
 
         [Fact]
+        public void TheParserReadsOnlyTheOffColumnsWhereverTheyStand()
+        {
+            var last = new ValvalixCsvParser(Encoding.ASCII.GetBytes("V502;Ubat;Pv;Off;Min\n;I3090;I3101;I3028;\n;L1;L1;L1;\n15.06.2020 00:00;48.1;900;5;0"));
+            var beforePv = new ValvalixCsvParser(Encoding.ASCII.GetBytes("V502;Ubat;Off;Pv;Min\n;I3090;I3028;I3101;\n;L1;L1;L2;\n15.06.2020 00:00;48.1;0;6;0"));
+
+            last.Parse();
+            beforePv.Parse();
+
+            Assert.Equal(5, last.CsvXtOff);
+            Assert.Equal(new double?[] { 48.1, 0, 5 }, last.MinuteData.Select(m => m.Value));
+            Assert.Equal(0, beforePv.CsvXtOff);
+            Assert.Equal(new double?[] { 48.1, 0, 6 }, beforePv.MinuteData.Select(m => m.Value));
+        }
+
+        [Fact]
         public async Task TheProcessorAggregatesEachTable()
         {
             await Host.StartAsync();

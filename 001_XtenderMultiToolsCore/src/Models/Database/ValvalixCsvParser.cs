@@ -153,16 +153,9 @@ namespace XtenderMultiTools.Core.Models.Database
 
                 HeadersInfoGroup = parser.Read()?.ToList();
 
-                // A bad header makes CheckAndCleanHeaders throw, but parsing goes on with the
-                // headers as they are.
-                try
-                {
-                    CheckAndCleanHeaders();
-                }
-                catch (Exception)
-                {
-                    // ignored
-                }
+                // A bad header makes CheckAndCleanHeaders throw, and the file is not parsed
+                // further.
+                CheckAndCleanHeaders();
 
                 ReadMinutes(parser);
                 // Parameter items take their timestamp from the first minute row, so ReadMinutes
@@ -266,13 +259,13 @@ namespace XtenderMultiTools.Core.Models.Database
             // Looks for up to three adjacent 3028 columns and records their group names, which are
             // used to find devices that are switched off.
             var initOffHeaderIdx = HeadersInfoNumber.FindIndex(a => a.Equals(3028));
-            if(initOffHeaderIdx > 0)
+            if(initOffHeaderIdx >= 0)
             {
                 XtOffHeaders[0] = HeadersInfoGroup[initOffHeaderIdx];
-                if (HeadersInfoNumber[initOffHeaderIdx + 1] == 3028)
+                if (initOffHeaderIdx + 1 < HeadersInfoNumber.Count && HeadersInfoNumber[initOffHeaderIdx + 1] == 3028)
                 {
                     XtOffHeaders[1] = HeadersInfoGroup[initOffHeaderIdx + 1];
-                    if (HeadersInfoNumber[initOffHeaderIdx + 2] == 3028)
+                    if (initOffHeaderIdx + 2 < HeadersInfoNumber.Count && HeadersInfoNumber[initOffHeaderIdx + 2] == 3028)
                     {
                         XtOffHeaders[2] = HeadersInfoGroup[initOffHeaderIdx + 2];
                     }
@@ -306,7 +299,8 @@ namespace XtenderMultiTools.Core.Models.Database
                     for (var i = 0; i < 3; i++)
                     {
                         // Column 0 holds the timestamp, so data column i is at row index i + 1.
-                        if (row.Count <= initOffHeaderIdx + 1 + i)
+                        // Only the adjacent 3028 columns found above are read.
+                        if (row.Count <= initOffHeaderIdx + 1 + i || XtOffHeaders[i] == null)
                             break;
 
                         if (double.TryParse(row[initOffHeaderIdx + 1 + i], NumberStyles.Any, null, out double pvOff))
