@@ -81,9 +81,12 @@ namespace XtenderMultiTools.Tests
             var vm = await ShowGraphsAsync();
             var files = new[]
             {
+                WriteDay(new DateTime(2020, 6, 14), 50, 1, 1, 1),
                 WriteDay(new DateTime(2020, 6, 15), 52, 1, 4, 3),
-                WriteDay(new DateTime(2020, 6, 16), 54, 2, 6, 5),
+                WriteDay(new DateTime(2020, 6, 16), 54, 2, 6, 0),
             };
+            // An empty file is skipped.
+            File.WriteAllText(files[0], "");
             CommonFileDialog.Chooser = _ => files;
             var progress = new List<string>();
             vm.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(vm.LoadingText)) progress.Add(vm.LoadingText); };
@@ -94,10 +97,11 @@ namespace XtenderMultiTools.Tests
             Assert.Equal(_site, vm.SelectedDatabaseName);
             Assert.True(File.Exists(_site + ".studb"));
             Assert.Equal(_site + ".studb", Mvx.IoCProvider.Resolve<RecentDatabases>().RecentDatabasesList[0]);
-            Assert.Contains(progress, p => p.EndsWith(" : 1 / 2"));
+            Assert.Contains(progress, p => p.EndsWith(" : 1 / 3"));
+            Assert.Equal(new[] { "LG200615.CSV", "LG200616.CSV" }, Query<string>("SELECT FileName FROM FilesParsed ORDER BY FileName"));
             Assert.Equal(10, vm.ConsommationkWh);
             Assert.Equal(3, vm.GeneratorkWh);
-            Assert.Equal(8, vm.SolarkWh);
+            Assert.Equal(3, vm.SolarkWh);
             Assert.Equal(70, vm.PercentageDoughnut);
             Assert.Equal(5, vm.DayMissing);
             Assert.Equal(new[] { 52.0, 54.0 }, vm.AllSeries["BatVoltageMax"].Points.Where(p => p.Value != null).Select(p => p.Value.Value));
@@ -107,6 +111,8 @@ namespace XtenderMultiTools.Tests
             WaitFor(() => vm.TotalDays == 1 && !vm.IsDataLoading);
 
             Assert.Equal(6, vm.ConsommationkWh);
+            // No solar energy that day: the grid's 2 of 6 kWh leave no solar share.
+            Assert.Equal(0, vm.PercentageDoughnut);
             Assert.Equal(54, vm.AllSeries["BatVoltageMax"].Points.Where(p => p.Value != null).Select(p => p.Value).First());
             Assert.Equal(15, vm.AllSeries["BatVoltageMax"].Points.Count(p => p.Value != null));
         }
@@ -149,6 +155,13 @@ namespace XtenderMultiTools.Tests
             WaitFor(() => vm.TotalDays == 7 && !vm.IsDataLoading);
             Assert.Equal(4, vm.ConsommationkWh);
             Assert.Equal(new[] { _site + ".studb" }, Mvx.IoCProvider.Resolve<RecentDatabases>().RecentDatabasesList);
+
+            // A load cut off by the manager closing its databases ends, and the next one loads.
+            vm.ChangeRangeCommand.Execute("day");
+            SQLiteDatabaseManager.Instance.Close();
+            WaitFor(() => !vm.IsDataLoading);
+            vm.ChangeRangeCommand.Execute("day");
+            WaitFor(() => vm.TotalDays == 1 && !vm.IsDataLoading);
         }
 
         [Theory]

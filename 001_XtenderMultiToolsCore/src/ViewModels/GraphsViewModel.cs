@@ -193,6 +193,7 @@ namespace XtenderMultiTools.Core.ViewModels
                 {
                     Manager.CultureChanged -= cultureChanged;
                     timer.Elapsed -= elapsedAction;
+                    timer.Dispose();
                     times.CollectionChanged -= collectionChangedAction;
                     CancelOrEndAction(fileName);
                 };
@@ -214,13 +215,21 @@ namespace XtenderMultiTools.Core.ViewModels
                     Stopwatch sw = new Stopwatch();
 
                     sw.Start();
-                    FileInfo tempInfo = new FileInfo(file);
-                    StreamReader stream = fileHelper.ReadFile(file, Encoding.UTF8);
-                    ValvalixCsvParser csvParser = new ValvalixCsvParser(Encoding.UTF8.GetBytes(stream.ReadToEnd()));
-                    stream.Close();
-                    csvParser.Parse();
-                    CsvProcessor csvProcessor = new CsvProcessor(csvParser, fileName, tempInfo.Name);
-                    csvProcessor.Process();
+                    try
+                    {
+                        FileInfo tempInfo = new FileInfo(file);
+                        StreamReader stream = fileHelper.ReadFile(file, Encoding.UTF8);
+                        ValvalixCsvParser csvParser = new ValvalixCsvParser(Encoding.UTF8.GetBytes(stream.ReadToEnd()));
+                        stream.Close();
+                        csvParser.Parse();
+                        CsvProcessor csvProcessor = new CsvProcessor(csvParser, fileName, tempInfo.Name);
+                        csvProcessor.Process();
+                    }
+                    catch (Exception)
+                    {
+                        // A file that cannot be read or parsed is skipped, as one that cannot be
+                        // stored is, and the import goes on with the next.
+                    }
                     count++;
                     //Do not measure and not count until it is totally cancel
                     if (token.IsCancellationRequested)
@@ -966,26 +975,32 @@ namespace XtenderMultiTools.Core.ViewModels
                 SQLiteDatabaseManager.Instance.Closing += CancelDataLoading;
 
                 //Cancellable task
-                await Task.Run(async () =>
+                try
                 {
-                    //Check if database is still connect
-                    if (conn.Connection.State != System.Data.ConnectionState.Open)
+                    await Task.Run(async () =>
                     {
-                        return;
-                    }
-                    //Do the query asynconously !
-                    CommandDefinition commandDefinition = new CommandDefinition(
-                        $"SELECT * FROM {currentTable.Name}s", cancellationToken: tokenSource.Token, flags: CommandFlags.Buffered);
+                        //Check if database is still connect
+                        if (conn.Connection.State != System.Data.ConnectionState.Open)
+                        {
+                            return;
+                        }
+                        //Do the query asynconously !
+                        CommandDefinition commandDefinition = new CommandDefinition(
+                            $"SELECT * FROM {currentTable.Name}s", cancellationToken: tokenSource.Token, flags: CommandFlags.Buffered);
 
-                    List<DataPoint> res = (await conn.Connection.QueryAsync<DataPoint>(commandDefinition))
-                        ?.Where(x => x.Timestamp >= SelectedDateFrom && x.Timestamp <= SelectedDateTo)
-                        .ToList() ?? new List<DataPoint>();
+                        List<DataPoint> res = (await conn.Connection.QueryAsync<DataPoint>(commandDefinition))
+                            ?.Where(x => x.Timestamp >= SelectedDateFrom && x.Timestamp <= SelectedDateTo)
+                            .ToList() ?? new List<DataPoint>();
 
-                    UpdateSeries(res);
-                }, tokenSource.Token);
-
-                SQLiteDatabaseManager.Instance.Closing -= CancelDataLoading;
-                IsDataLoading = false;
+                        UpdateSeries(res);
+                    }, tokenSource.Token);
+                }
+                finally
+                {
+                    // A cancelled query ends the loading too, so the next GetData can load again.
+                    SQLiteDatabaseManager.Instance.Closing -= CancelDataLoading;
+                    IsDataLoading = false;
+                }
             }
             // Started with a discard. The method returns at once, and IsDataLoading stays true
             // until FetchData is done.
@@ -1201,8 +1216,8 @@ namespace XtenderMultiTools.Core.ViewModels
             TotalDays = nbrOfDays;
             try
             {
-                // Nullable comparisons are false when either side is null. When a branch does not
-                // run, the old percentage stays as it was.
+                // Nullable comparisons are false when either side is null. Every range sets a new
+                // percentage.
                 if (SolarkWh > 0 && ConsommationkWh > 0)
                 {
                     if (GeneratorkWh < ConsommationkWh)
@@ -1212,8 +1227,13 @@ namespace XtenderMultiTools.Core.ViewModels
                         // and 5 kWh from the grid gives (100 * 15) / 20 = 75.
                         PercentageDoughnut = (int)((100 * (ConsommationkWh - GeneratorkWh)) / ConsommationkWh);
                     }
+                    else
+                    {
+                        // The grid or generator gave all that was consumed.
+                        PercentageDoughnut = 0;
+                    }
                 }
-                else if (ConsommationkWh < 0)
+                else
                 {
                     if (GeneratorkWh > 0)
                     {
