@@ -174,7 +174,7 @@ namespace XtenderMultiTools.Core.Models
 			// Briefly switching to empty makes the next assignment differ, so restoring the saved
 			// answer raises AnswerChanged and refreshes the renderer even though the value is
 			// unchanged.
-			if (FinalAnswer is null)
+			if (FinalAnswer != string.Empty)
 				FinalAnswer = string.Empty;
 			FinalAnswer = answer;
 

@@ -121,7 +121,7 @@ namespace XtenderMultiTools.Core.Models
 
                 LogTextFunc = () => $"{Utils.Translate("EXPORT_SAVED")}\n\n{Utils.Translate("EXPORT_EXPLANATION")}";
                 IsExport = true;
-                _wasSaved = true;
+                WasSaved = true;
 
                 // The device files are written after the status is set, so the message already
                 // reports success while those files are still being written.
@@ -156,7 +156,7 @@ namespace XtenderMultiTools.Core.Models
                 var fiInfo = new FileInfo(path);
 
                 IsExport = false;
-                _wasSaved = true;
+                WasSaved = true;
 
                 LogTextFunc = () =>
                     string.Format(Utils.Translate("TEMPLATE_SAVED"),
