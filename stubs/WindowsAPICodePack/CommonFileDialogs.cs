@@ -32,7 +32,7 @@ namespace Microsoft.WindowsAPICodePack.Dialogs
         public static CommonFileDialogFilter TextFiles { get; } = new CommonFileDialogFilter("Text Files", "*.txt");
     }
 
-    public abstract class CommonFileDialog
+    public abstract class CommonFileDialog : IDisposable
     {
         /// <summary>Gives the paths chosen in a dialog, none for a cancel. Null: they are read from the console.</summary>
         public static Func<CommonFileDialog, IList<string>> Chooser { get; set; }
@@ -50,6 +50,11 @@ namespace Microsoft.WindowsAPICodePack.Dialogs
         {
             _chosen = (Chooser ?? ReadFromConsole)(this) ?? new List<string>();
             return _chosen.Count > 0 ? CommonFileDialogResult.Ok : CommonFileDialogResult.Cancel;
+        }
+
+        /// <summary>No native dialog is held here, so there is nothing to release.</summary>
+        public void Dispose()
+        {
         }
 
         private static IList<string> ReadFromConsole(CommonFileDialog dialog)

@@ -58,7 +58,7 @@ namespace XtenderMultiTools.Wpf.CustomComponents
       {
         // Opening copies the stored answer into TempValue, closing clears it; CurrentAnswer must
         // be set before this runs or it throws.
-        SetProperty(ref _tempValue, value ? CurrentAnswer.FinalAnswer : null);
+        SetProperty(ref _tempValue, value ? CurrentAnswer.FinalAnswer : null, nameof(TempValue));
         SetValue(IsActivatedProperty, value);
         CurrentAnswer.RaiseFilteredChoicesChanged();
       }

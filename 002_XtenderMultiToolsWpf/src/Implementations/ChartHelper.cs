@@ -125,6 +125,7 @@ namespace XtenderMultiTools.Wpf.Implementations
 
                 structreamImage.Close();
                 document.Save(saveFileDialog.FileName);
+                document.Close(true);
             }
         }
 

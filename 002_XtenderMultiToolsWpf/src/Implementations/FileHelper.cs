@@ -13,7 +13,7 @@ namespace XtenderMultiTools.Wpf.Implementations
     {
         public string ChooseFileOrFolder(string basePath, bool isFolderPicker, Dictionary<string, string> filter = null)
         {
-            var dialog = CreateBaseFileDialog(basePath, filter);
+            using var dialog = CreateBaseFileDialog(basePath, filter);
 
             dialog.IsFolderPicker = isFolderPicker;
 
@@ -25,7 +25,7 @@ namespace XtenderMultiTools.Wpf.Implementations
 
         public List<string> ChooseFiles(string basePath, Dictionary<string, string> filter = null)
         {
-            var dialog = CreateBaseFileDialog(basePath, filter);
+            using var dialog = CreateBaseFileDialog(basePath, filter);
 
             dialog.Multiselect = true;
 
@@ -179,7 +179,7 @@ namespace XtenderMultiTools.Wpf.Implementations
 
         public string SaveFile(string basePath, string baseName, string baseExtension)
         {
-            var dialog = new CommonSaveFileDialog()
+            using var dialog = new CommonSaveFileDialog()
             {
                 EnsurePathExists = true,
                 EnsureFileExists = false,

@@ -11,6 +11,8 @@ using MvvmCross.Platforms.Wpf.Presenters.Attributes;
 using MvvmCross.ViewModels;
 using XtenderMultiTools.Core.Models;
 using MvvmCross.Base;
+using MvvmCross;
+using MvvmCross.Views;
 
 namespace XtenderMultiTools.Wpf.MvvmCrossOverrides
 {
@@ -44,7 +46,7 @@ namespace XtenderMultiTools.Wpf.MvvmCrossOverrides
             // dictionary is used, which is the most recently opened window as long as no entries
             // were removed and re-added.
             var currentNavigation =
-                _navigation.Keys.FirstOrDefault(w => (w as MvxWindow)?.Identifier == attribute.WindowIdentifier) //If the target window is identified, try to find it in the opened windows
+                _navigation.Keys.FirstOrDefault(w => w is MvxWindow mvxWindow && mvxWindow.Identifier == attribute.WindowIdentifier) //If the target window is identified, try to find it in the opened windows
                 ?? _navigation.Keys.Last(); //Otherwise, put it in the most recent of the opened windows
 
             var elementType = element.GetType();
@@ -134,9 +136,9 @@ namespace XtenderMultiTools.Wpf.MvvmCrossOverrides
 
         public override async Task<bool> Close(IMvxViewModel toClose)
         {
-            // Stack entries are matched on a nested type name ending in "+" plus the view model
-            // name. A view model that matches no such nested view type is never closed here.
-            bool result = _navigation.Any(x => x.Value.Any(a => a.Name.EndsWith($"+{toClose.GetType().Name}")));
+            // Stack entries are view types, matched with the view type of the view model. A view
+            // model whose view no stack holds is not closed here.
+            bool result = _navigation.Any(x => x.Value.Any(a => a == ViewTypeOf(toClose)));
 
             if (result)
                 result = await CloseWindow(toClose);
@@ -146,7 +148,7 @@ namespace XtenderMultiTools.Wpf.MvvmCrossOverrides
 
             // The same check runs again because CloseWindow may fail when the matching stack
             // belongs to the root control and not to a window.
-            result = _navigation.Any(x => x.Value.Any(a => a.Name.EndsWith($"+{toClose.GetType().Name}")));
+            result = _navigation.Any(x => x.Value.Any(a => a == ViewTypeOf(toClose)));
 
             if (result)
                 result = await CloseContentView(toClose);
@@ -159,9 +161,9 @@ namespace XtenderMultiTools.Wpf.MvvmCrossOverrides
 
         protected override Task<bool> CloseWindow(IMvxViewModel toClose)
         {
-            // This matches by exact type, unlike the name check in Close. If nothing matches, the
-            // default pair has a null key and false is returned.
-            var pair = _navigation.FirstOrDefault((x) => x.Value.Any(a => a == toClose.GetType()));
+            // This matches the view type, as Close does. If nothing matches, the default pair has
+            // a null key and false is returned.
+            var pair = _navigation.FirstOrDefault((x) => x.Value.Any(a => a == ViewTypeOf(toClose)));
 
             var window = pair.Key as Window;
 
@@ -179,13 +181,15 @@ namespace XtenderMultiTools.Wpf.MvvmCrossOverrides
 
         protected override Task<bool> CloseContentView(IMvxViewModel toClose)
         {
-            // If no stack holds the type, pair.Key and pair.Value are null and the stack access
-            // below throws.
-            var pair = _navigation.FirstOrDefault((x) => x.Value.Any(a => a == toClose.GetType()));
+            // If no stack holds the view type, pair.Key and pair.Value are null and false is
+            // returned.
+            var pair = _navigation.FirstOrDefault((x) => x.Value.Any(a => a == ViewTypeOf(toClose)));
 
             var content = pair.Key;
 
             var stack = pair.Value;
+            if (stack is null)
+                return Task.FromResult(false);
             if (stack.Any())
                 stack.Pop();
 
@@ -210,5 +214,10 @@ namespace XtenderMultiTools.Wpf.MvvmCrossOverrides
 
             return Task.FromResult(false);
         }
+
+        /// <summary>
+        /// The view type MvvmCross shows for the view model, which is what the stacks hold.
+        /// </summary>
+        private static Type ViewTypeOf(IMvxViewModel viewModel) => Mvx.IoCProvider.Resolve<IMvxViewsContainer>().GetViewType(viewModel.GetType());
     }
 }
