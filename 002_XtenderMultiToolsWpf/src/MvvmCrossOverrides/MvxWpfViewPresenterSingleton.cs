@@ -138,7 +138,8 @@ namespace XtenderMultiTools.Wpf.MvvmCrossOverrides
         {
             // Stack entries are view types, matched with the view type of the view model. A view
             // model whose view no stack holds is not closed here.
-            bool result = _navigation.Any(x => x.Value.Any(a => a == ViewTypeOf(toClose)));
+            var viewType = ViewTypeOf(toClose);
+            bool result = _navigation.Any(x => x.Value.Contains(viewType));
 
             if (result)
                 result = await CloseWindow(toClose);
@@ -148,7 +149,7 @@ namespace XtenderMultiTools.Wpf.MvvmCrossOverrides
 
             // The same check runs again because CloseWindow may fail when the matching stack
             // belongs to the root control and not to a window.
-            result = _navigation.Any(x => x.Value.Any(a => a == ViewTypeOf(toClose)));
+            result = _navigation.Any(x => x.Value.Contains(viewType));
 
             if (result)
                 result = await CloseContentView(toClose);
@@ -163,7 +164,8 @@ namespace XtenderMultiTools.Wpf.MvvmCrossOverrides
         {
             // This matches the view type, as Close does. If nothing matches, the default pair has
             // a null key and false is returned.
-            var pair = _navigation.FirstOrDefault((x) => x.Value.Any(a => a == ViewTypeOf(toClose)));
+            var viewType = ViewTypeOf(toClose);
+            var pair = _navigation.FirstOrDefault((x) => x.Value.Contains(viewType));
 
             var window = pair.Key as Window;
 
@@ -183,7 +185,8 @@ namespace XtenderMultiTools.Wpf.MvvmCrossOverrides
         {
             // If no stack holds the view type, pair.Key and pair.Value are null and false is
             // returned.
-            var pair = _navigation.FirstOrDefault((x) => x.Value.Any(a => a == ViewTypeOf(toClose)));
+            var viewType = ViewTypeOf(toClose);
+            var pair = _navigation.FirstOrDefault((x) => x.Value.Contains(viewType));
 
             var content = pair.Key;
 
