@@ -35,32 +35,32 @@ namespace XtenderMultiTools.Core
                 // BATTERY_NOMINAL_VOLTAGE / 2 is the scale factor: a 48 V battery gives 24, so a
                 // per-unit value of 2.4 is shown as 57.6 and the range 1.58..3 becomes 37.92..72.
                 // The step in Choices[2] is not scaled.
-                double twoCells = Utils.ToDouble(manager[Questions.BATTERY_NOMINAL_VOLTAGE, true].FinalAnswer) / 2;
+                double cellCount = Utils.ToDouble(manager[Questions.BATTERY_NOMINAL_VOLTAGE, true].FinalAnswer) / 2;
                 Answer answer = manager[key, true];
                 // Stored answers are per-unit values; the getter scales value, min and max by the
                 // same factor before clamping, so what the user sees is the system voltage. A null
                 // stored answer yields null.
-                return answer.FinalAnswer is null ? null : Utils.InRange(Utils.ToDouble(answer.FinalAnswer) * twoCells, Utils.ToDouble(answer.Choices[0]) * twoCells, Utils.ToDouble(answer.Choices[1]) * twoCells, Utils.ToDouble(answer.Choices[2]), true).ToString();
+                return answer.FinalAnswer is null ? null : Utils.InRange(Utils.ToDouble(answer.FinalAnswer) * cellCount, Utils.ToDouble(answer.Choices[0]) * cellCount, Utils.ToDouble(answer.Choices[1]) * cellCount, Utils.ToDouble(answer.Choices[2]), true).ToString();
             }, (key, value) =>
             {
                 // The factor is read again on every call, so changing the nominal voltage rescales
                 // all displayed voltages without rewriting what is stored.
-                double twoCells = Utils.ToDouble(manager[Questions.BATTERY_NOMINAL_VOLTAGE, true].FinalAnswer) / 2;
+                double cellCount = Utils.ToDouble(manager[Questions.BATTERY_NOMINAL_VOLTAGE, true].FinalAnswer) / 2;
                 Answer answer = manager[key, true];
                 if (value is null) return;
                 // Incoming text is clamped against the scaled range first and divided back
                 // afterwards, so the stored value always stays per unit. Changing the order would
                 // clamp a system voltage against per-unit bounds.
-                double valDouble = Utils.InRange(Utils.ToDouble(value), Utils.ToDouble(answer.Choices[0]) * twoCells, Utils.ToDouble(answer.Choices[1]) * twoCells, Utils.ToDouble(answer.Choices[2]), true);
-                valDouble /= twoCells;
+                double valDouble = Utils.InRange(Utils.ToDouble(value), Utils.ToDouble(answer.Choices[0]) * cellCount, Utils.ToDouble(answer.Choices[1]) * cellCount, Utils.ToDouble(answer.Choices[2]), true);
+                valDouble /= cellCount;
                 answer.FinalAnswer = valDouble.ToString();
             });
-            (Func<string, string> getter, Action<string, string> setter) GenFromMVPerTempCell(string unit) => (key =>
+            (Func<string, string> getter, Action<string, string> setter) GenFromCapacity(string unit) => (key =>
             {
                 Answer answer = manager[key, true];
                 if (answer.FinalAnswer is null) return null;
                 // Conversion from Ah to kWh
-                Func<double, double> SocToVoltage = value => value * Utils.ToDouble(manager[Questions.BATTERY_NOMINAL_VOLTAGE, true].FinalAnswer) / 1000d;
+                Func<double, double> AhToKWh = value => value * Utils.ToDouble(manager[Questions.BATTERY_NOMINAL_VOLTAGE, true].FinalAnswer) / 1000d;
                 double val = Utils.ToDouble(answer.FinalAnswer),
                     min = Utils.ToDouble(answer.Choices[0]),
                     max = Utils.ToDouble(answer.Choices[1]),
@@ -71,10 +71,10 @@ namespace XtenderMultiTools.Core
                 if (manager[Questions.BATTERY_TECHNOLOGY, true].FinalAnswer == Battery.Batteries.LITHIUM_FER_PHOSPHATE.ToString())
                 {
                     answer.Unit = Units.KILO_WATT_HOUR;
-                    val = SocToVoltage(val);
-                    min = SocToVoltage(min);
-                    max = SocToVoltage(max);
-                    steps = SocToVoltage(steps);
+                    val = AhToKWh(val);
+                    min = AhToKWh(min);
+                    max = AhToKWh(max);
+                    steps = AhToKWh(steps);
                 }
                 else
                 {
@@ -89,7 +89,7 @@ namespace XtenderMultiTools.Core
                 Answer answer = manager[key, true];
                 if (value is null) return;
                 // Conversion from kWh to Ah
-                Func<double, double> VoltageToSoc = amount => amount * 1000d / Utils.ToDouble(manager[Questions.BATTERY_NOMINAL_VOLTAGE, true].FinalAnswer);
+                Func<double, double> KWhToAh = amount => amount * 1000d / Utils.ToDouble(manager[Questions.BATTERY_NOMINAL_VOLTAGE, true].FinalAnswer);
                 double valDouble = Utils.ToDouble(value);
                 double min = Utils.ToDouble(answer.Choices[0]),
                     max = Utils.ToDouble(answer.Choices[1]),
@@ -97,7 +97,7 @@ namespace XtenderMultiTools.Core
                 // For LITHIUM_FER_PHOSPHATE only, the typed value is in kWh and is turned back into Ah before
                 // clamping against the Ah bounds in Choices, so the stored answer is always in Ah.
                 // For example, 9.6 kWh at 48 V is 200 Ah.
-                if (manager[Questions.BATTERY_TECHNOLOGY, true].FinalAnswer == Battery.Batteries.LITHIUM_FER_PHOSPHATE.ToString()) valDouble = VoltageToSoc(valDouble);
+                if (manager[Questions.BATTERY_TECHNOLOGY, true].FinalAnswer == Battery.Batteries.LITHIUM_FER_PHOSPHATE.ToString()) valDouble = KWhToAh(valDouble);
                 double val = Utils.InRange(valDouble, min, max, steps, true);
                 answer.FinalAnswer = val.ToString();
             });
@@ -274,7 +274,7 @@ namespace XtenderMultiTools.Core
                     // technology is LITHIUM_FER_PHOSPHATE.
                     Choices = new List<string>{ "20", "20000", "5" },
                     FinalAnswerDefaultFunc = () => $"{Math.Round(GetBatteryCapacity(), MidpointRounding.AwayFromZero)}",
-                    FinalAnswerRendererFunc = GenFromMVPerTempCell(Units.AMPERE_HOUR)
+                    FinalAnswerRendererFunc = GenFromCapacity(Units.AMPERE_HOUR)
                 } } }
             );
             // Only SPECIFIC_BATTERY matches this condition.

@@ -18,12 +18,12 @@ namespace XtenderMultiTools.Core.ViewModels
         /// </summary>
         public ICommand OpenValvalixWebsite
         {get
-            {return new Command(new Action<object>(command =>
+            {return new Command(new Action<object>(url =>
                 {
 #pragma warning disable CA1416
                     // UseShellExecute lets the system's default handler open the URL; without it
                     // Process.Start would try to run the string as an executable.
-                    ProcessStartInfo procInfo = new ProcessStartInfo(command as string) { UseShellExecute = true, Verb = "open" };
+                    ProcessStartInfo procInfo = new ProcessStartInfo(url as string) { UseShellExecute = true, Verb = "open" };
                     Process.Start(procInfo);
                 }));
             }

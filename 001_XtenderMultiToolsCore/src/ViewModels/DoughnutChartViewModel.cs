@@ -10,7 +10,7 @@ namespace XtenderMultiTools.Core.ViewModels
         {/*GENERACION SOLAR*/
             // The two percentages sum to 100; the unnamed second slice fills the ring's remainder.
             Data = new List<DoughnutChartModel>()
-            {new DoughnutChartModel() { Name = Utils.Translate("G_SOLAR_AVG"), Percentage = 00 },
+            {new DoughnutChartModel() { Name = Utils.Translate("G_SOLAR_AVG"), Percentage = 0 },
                 new DoughnutChartModel() { Name = "", Percentage = 100 }
             };}
     }

@@ -92,9 +92,9 @@ namespace XtenderMultiTools.Core.ViewModels
         /// </summary>
         public ICommand ChangeRangeCommand => new Command((param) =>
         {
-            string x = param as string;
-            if (x == null) return;
-            GetData(x);
+            string range = param as string;
+            if (range == null) return;
+            GetData(range);
         });
 
         /// <summary>
@@ -119,12 +119,12 @@ namespace XtenderMultiTools.Core.ViewModels
 
             FileInfo info = new FileInfo(files.ElementAt(0));
             DirectoryInfo dirInfo = new DirectoryInfo(info.DirectoryName);
-            var fileName = dirInfo.FullName;
+            var databaseName = dirInfo.FullName;
             // The folder path is the database name. Closing the connection lets CsvProcessor write
             // the .studb file while the import runs.
-            var conn = SQLiteDatabaseManager.Instance.TryGet<SQLiteDatalogsDatabase>(fileName).Connection;
+            var conn = SQLiteDatabaseManager.Instance.TryGet<SQLiteDatalogsDatabase>(databaseName).Connection;
             conn.Close();
-            var fullPath = fileName + ".studb";
+            var fullPath = databaseName + ".studb";
 
             Mvx.IoCProvider.Resolve<RecentDatabases>().AddRecentPath(fullPath);
 
@@ -195,7 +195,7 @@ namespace XtenderMultiTools.Core.ViewModels
                     timer.Elapsed -= elapsedAction;
                     timer.Dispose();
                     times.CollectionChanged -= collectionChangedAction;
-                    CancelOrEndAction(fileName);
+                    CancelOrEndAction(databaseName);
                 };
 
                 //Assign dependencies
@@ -222,7 +222,7 @@ namespace XtenderMultiTools.Core.ViewModels
                         ValvalixCsvParser csvParser = new ValvalixCsvParser(Encoding.UTF8.GetBytes(stream.ReadToEnd()));
                         stream.Close();
                         csvParser.Parse();
-                        CsvProcessor csvProcessor = new CsvProcessor(csvParser, fileName, tempInfo.Name);
+                        CsvProcessor csvProcessor = new CsvProcessor(csvParser, databaseName, tempInfo.Name);
                         csvProcessor.Process();
                     }
                     catch (Exception)
@@ -1051,10 +1051,10 @@ namespace XtenderMultiTools.Core.ViewModels
             };
             int[] values =
             {
-                201,
-                221,
-                241,
-                261
+                (int)DatalogTracks.VT1PvPower,
+                (int)DatalogTracks.VT1PvVoltage,
+                (int)DatalogTracks.VT1PvEnergy,
+                (int)DatalogTracks.VT1BatVoltage
             };
             // Four blocks of 15 reference numbers each are added, starting at 201, 221, 241 and
             // 261. The 5 numbers between one block and the next are not added.
@@ -1069,9 +1069,9 @@ namespace XtenderMultiTools.Core.ViewModels
             }
             series.Add(new Tuple<string, DatalogTracks, int>("G_VT1_AUX1", DatalogTracks.VT1RelAux1, 1));
             series.Add(new Tuple<string, DatalogTracks, int>("G_VT1_AUX2", DatalogTracks.VT1RelAux2, 1));
-            int value = 401;
-            int value2 = 421;
-            int value3 = 441;
+            int value = (int)DatalogTracks.VS1PvPower;
+            int value2 = (int)DatalogTracks.VS1s1PvPower;
+            int value3 = (int)DatalogTracks.VS1s2PvPower;
             int n = 0;
             for (int i = 1; i <= 15; i++)
             {
@@ -1086,16 +1086,16 @@ namespace XtenderMultiTools.Core.ViewModels
                 // all. The second pass starts from 461, 481 and 501.
                 if (i == 15 && n == 0)
                 {
-                    value = 461;
-                    value2 = 481;
-                    value3 = 501;
+                    value = (int)DatalogTracks.VS1PvVoltage;
+                    value2 = (int)DatalogTracks.VS1s1PvVoltage;
+                    value3 = (int)DatalogTracks.VS1s2PvVoltage;
                     // The loop's i++ moves this back to 1, and the guard n stops the pass from
                     // running a third time.
                     i = 0;
                     n++;
                 }
             }
-            value = 521;
+            value = (int)DatalogTracks.VS1PvEnergy;
             n = 0;
             for (int i = 1; i <= 15; i++)
             {
@@ -1104,7 +1104,7 @@ namespace XtenderMultiTools.Core.ViewModels
                 // As in the loop above, there are two passes of 15: from 521 and from 541.
                 if (i == 15 && n == 0)
                 {
-                    value = 541;
+                    value = (int)DatalogTracks.VS1BatVoltage;
                     i = 0;
                     n++;
                 }
@@ -1177,12 +1177,12 @@ namespace XtenderMultiTools.Core.ViewModels
             AllSeries.Where(s => s.Key == "EnergyACout" || s.Key == "EnergyACin" || s.Key == "EnergyPv").ToList().ForEach(Serie =>
             {
                 //To get the nbr of days has info from Serie.Points
-                int tmp = Serie.Value.Points.Select(x => x.Timestamp.Date).Distinct().Count();
+                int daysWithData = Serie.Value.Points.Select(x => x.Timestamp.Date).Distinct().Count();
                 // This keeps the highest number of distinct days with points among the three
                 // energy series. Those are the days with data, not yet the days missing.
-                if (tmp > daysMissing)
+                if (daysWithData > daysMissing)
                 {
-                    daysMissing = tmp;
+                    daysMissing = daysWithData;
                 }
 
                 switch (Serie.Key)
@@ -1191,15 +1191,15 @@ namespace XtenderMultiTools.Core.ViewModels
                         // The points were already filtered to the selected range when they were
                         // fetched. The Where here repeats the same bounds, so the result does not
                         // change.
-                        ConsommationkWh = Math.Round((double)Serie.Value.Points.Where(RangeTime => RangeTime.Timestamp >= SelectedDateFrom && RangeTime.Timestamp <= SelectedDateTo).Select(Point => Point.Value).Sum()
+                        ConsommationkWh = Math.Round((double)Serie.Value.Points.Where(point => point.Timestamp >= SelectedDateFrom && point.Timestamp <= SelectedDateTo).Select(point => point.Value).Sum()
 , 2);
                         break;
                     case "EnergyACin":
-                        GeneratorkWh = Math.Round((double)Serie.Value.Points.Where(RangeTime => RangeTime.Timestamp >= SelectedDateFrom && RangeTime.Timestamp <= SelectedDateTo).Select(Point => Point.Value).Sum()
+                        GeneratorkWh = Math.Round((double)Serie.Value.Points.Where(point => point.Timestamp >= SelectedDateFrom && point.Timestamp <= SelectedDateTo).Select(point => point.Value).Sum()
 , 2);
                         break;
                     case "EnergyPv":
-                        SolarkWh = Math.Round((double)Serie.Value.Points.Where(RangeTime => RangeTime.Timestamp >= SelectedDateFrom && RangeTime.Timestamp <= SelectedDateTo).Select(Point => Point.Value).Sum()
+                        SolarkWh = Math.Round((double)Serie.Value.Points.Where(point => point.Timestamp >= SelectedDateFrom && point.Timestamp <= SelectedDateTo).Select(point => point.Value).Sum()
 , 2);
                         break;
                 }
