@@ -93,9 +93,9 @@ namespace XtenderMultiTools.Core.Models.Database
 
             dbConn.Connection.Open();
 
-            var result = dbConn.Connection.BeginTransaction();
+            var transaction = dbConn.Connection.BeginTransaction();
 
-            dbConn.Transaction = result;
+            dbConn.Transaction = transaction;
 
             try
             {
@@ -112,7 +112,7 @@ namespace XtenderMultiTools.Core.Models.Database
 
                 dbConn.Connection.Insert(new FileParsed { FileName = _filename, FileDate = fileDateTime.Value });
 
-                result.Commit();
+                transaction.Commit();
                 return true;
             }
             catch (Exception e)
@@ -150,13 +150,13 @@ namespace XtenderMultiTools.Core.Models.Database
             double.TryParse(_parser.FileVersion.Substring(1), NumberStyles.Any, CultureInfo.InvariantCulture, out var ver);
             // Position of the 3092 header. Groups for 3081 and 3083 are read at this offset plus
             // the device index, so those headers must lie in the same device order.
-            int num = _parser.HeadersInfoNumber.IndexOf(3092);
+            int batVoltageAvgIndex = _parser.HeadersInfoNumber.IndexOf(3092);
             foreach (var item in _parser.ParamInfoData)
             {
                 if (item.Value.Count > 0)
                 {
-                    var forInfo = item.Value.FirstOrDefault();
-                    if (forInfo != null)
+                    var firstInfo = item.Value.FirstOrDefault();
+                    if (firstInfo != null)
                     {
                         int[] excePeriodic = new[]
                         {
@@ -168,7 +168,7 @@ namespace XtenderMultiTools.Core.Models.Database
                         // Periodic info is kept only for the four references listed above, and
                         // then only one entry (index 0) is expanded. All other periodic entries
                         // are skipped.
-                        if (forInfo.InfoType == InfoEnums.INFO_PERIODIC)
+                        if (firstInfo.InfoType == InfoEnums.INFO_PERIODIC)
                         {
                             // The && binds tighter than ||. A listed reference is skipped only
                             // when the file has the old layout and a version below 7.2.
@@ -192,7 +192,7 @@ namespace XtenderMultiTools.Core.Models.Database
                             }
                             else if (info.Number is 3081 or 3083)
                             {
-                                group = _parser.HeadersInfoGroup[num + i];
+                                group = _parser.HeadersInfoGroup[batVoltageAvgIndex + i];
                             }
 
                             var time = info.DateTime;
@@ -697,12 +697,10 @@ namespace XtenderMultiTools.Core.Models.Database
                                 continue;
                             }
                         }
-                        var allRef = item.ReadNumber;
-
                         // Selection covers the whole span of all parsed points, from the earliest
                         // to the latest minute, not only the minutes where this reference has
                         // data.
-                        var resultSelection = GetDataPoints(allRef, minDate, maxDate, group).ToList();
+                        var resultSelection = GetDataPoints(item.ReadNumber, minDate, maxDate, group).ToList();
 
                         // A track with no source points produces no rows at all, not even empty
                         // buckets.
@@ -735,12 +733,12 @@ namespace XtenderMultiTools.Core.Models.Database
                                 ApplyAggregationType(resultAggregationOnTime.Value, ref value2, ref valueCount2, item.DatalogAggregationType);
                             }
 
-                            if (cnt % 15 == 0)
+                            if (cnt % (int)TimeHorizon.Medium == 0)
                             {
                                 CalcAggregationType(ref value, valueCount, item.DatalogAggregationType);
                                 // The bucket is stamped at its first minute, 14 minutes before the
                                 // closing minute.
-                                aggregatedMediumPoints.Add(minDate.AddMinutes(-14), value);
+                                aggregatedMediumPoints.Add(minDate.AddMinutes(-(int)(TimeHorizon.Medium - 1)), value);
                                 // Reset for next 15min
                                 value = 0;
                                 valueCount = 0;
@@ -799,10 +797,10 @@ namespace XtenderMultiTools.Core.Models.Database
                                     _powerToEnergy.EnergyACoutCalc = EnergyCalculated(aggregatedHighPoints, aggregatedMediumPoints, aggregatedLowPoints, _powerToEnergy.EnergyACout, isSumValue: true, isACout: true);
                                     break;
                                 case DatalogTracks.PowerPv:
-                                    _powerToEnergy.PowerPv = Math.Round((double)aggregatedHighPoints.Sum(a => a.Value) / aggregatedHighPoints.Count() * 24, 3);
+                                    _powerToEnergy.EnergyPv = Math.Round((double)aggregatedHighPoints.Sum(a => a.Value) / aggregatedHighPoints.Count() * 24, 3);
                                     break;
                                 case DatalogTracks.EnergyPv:
-                                    _powerToEnergy.PowerPvCalc = EnergyCalculated(aggregatedHighPoints, aggregatedMediumPoints, aggregatedLowPoints, _powerToEnergy.PowerPv, isSumValue: true);
+                                    _powerToEnergy.EnergyPvCalc = EnergyCalculated(aggregatedHighPoints, aggregatedMediumPoints, aggregatedLowPoints, _powerToEnergy.EnergyPv, isSumValue: true);
                                     break;
                                 case DatalogTracks.PowerActiveACinL1:
                                 case DatalogTracks.PowerActiveACinL2:
@@ -850,7 +848,7 @@ namespace XtenderMultiTools.Core.Models.Database
                                 case DatalogTracks.VT15PvPower:
                                     // The index is the device offset from the first VT track. It
                                     // holds 0 to 14 for the fifteen tracks.
-                                    _powerToEnergy.PowerPvVT[referenceNumber - DatalogTracks.VT1PvPower] = Math.Round((double)aggregatedHighPoints.Sum(a => a.Value) / aggregatedHighPoints.Count() * 24, 3);
+                                    _powerToEnergy.EnergyPvVT[referenceNumber - DatalogTracks.VT1PvPower] = Math.Round((double)aggregatedHighPoints.Sum(a => a.Value) / aggregatedHighPoints.Count() * 24, 3);
                                     break;
                                 case DatalogTracks.VT1PvEnergy:
                                 case DatalogTracks.VT2PvEnergy:
@@ -867,9 +865,9 @@ namespace XtenderMultiTools.Core.Models.Database
                                 case DatalogTracks.VT13PvEnergy:
                                 case DatalogTracks.VT14PvEnergy:
                                 case DatalogTracks.VT15PvEnergy:
-                                    if (_powerToEnergy.PowerPvCalc)
+                                    if (_powerToEnergy.EnergyPvCalc)
                                     {
-                                        EnergyCalculated(aggregatedHighPoints, aggregatedMediumPoints, aggregatedLowPoints, _powerToEnergy.PowerPvVT[referenceNumber - DatalogTracks.VT1PvEnergy]);
+                                        EnergyCalculated(aggregatedHighPoints, aggregatedMediumPoints, aggregatedLowPoints, _powerToEnergy.EnergyPvVT[referenceNumber - DatalogTracks.VT1PvEnergy]);
                                     }
                                     break;
                                 case DatalogTracks.VS1PvPower:
@@ -887,7 +885,7 @@ namespace XtenderMultiTools.Core.Models.Database
                                 case DatalogTracks.VS13PvPower:
                                 case DatalogTracks.VS14PvPower:
                                 case DatalogTracks.VS15PvPower:
-                                    _powerToEnergy.PowerPvVS[referenceNumber - DatalogTracks.VS1PvPower] = Math.Round((double)aggregatedHighPoints.Sum(a => a.Value) / aggregatedHighPoints.Count() * 24, 3);
+                                    _powerToEnergy.EnergyPvVS[referenceNumber - DatalogTracks.VS1PvPower] = Math.Round((double)aggregatedHighPoints.Sum(a => a.Value) / aggregatedHighPoints.Count() * 24, 3);
                                     break;
                                 case DatalogTracks.VS1PvEnergy:
                                 case DatalogTracks.VS2PvEnergy:
@@ -904,9 +902,9 @@ namespace XtenderMultiTools.Core.Models.Database
                                 case DatalogTracks.VS13PvEnergy:
                                 case DatalogTracks.VS14PvEnergy:
                                 case DatalogTracks.VS15PvEnergy:
-                                    if (_powerToEnergy.PowerPvCalc)
+                                    if (_powerToEnergy.EnergyPvCalc)
                                     {
-                                        EnergyCalculated(aggregatedHighPoints, aggregatedMediumPoints, aggregatedLowPoints, _powerToEnergy.PowerPvVS[referenceNumber - DatalogTracks.VS1PvEnergy]);
+                                        EnergyCalculated(aggregatedHighPoints, aggregatedMediumPoints, aggregatedLowPoints, _powerToEnergy.EnergyPvVS[referenceNumber - DatalogTracks.VS1PvEnergy]);
                                     }
                                     break;
                             }
@@ -997,21 +995,21 @@ namespace XtenderMultiTools.Core.Models.Database
             await dbConn.Connection.InsertAsync(orderedPoints.Where(i => i.GetType() == typeof(LowDataPoint)).Cast<LowDataPoint>());
         }
 
-        private IEnumerable<HighDataPoint> GetDataPoints(int[] allRef, DateTime? start = null, DateTime? end = null, string _group = null)
+        private IEnumerable<HighDataPoint> GetDataPoints(int[] allRef, DateTime? start = null, DateTime? end = null, string group = null)
         {
             var result = _datapoints.Where(p => allRef.Contains(p.ReferenceNumber));
-            if (_group != null)
+            if (group != null)
             {
                 // Groups starting with "L" are compared on their first two characters, so a stored
                 // group is matched by its phase prefix, e.g. "L1". Other groups must match
                 // exactly.
-                if (_group.Substring(0, 1) == "L")
+                if (group.Substring(0, 1) == "L")
                 {
-                    result = result.Where(f => f.Group.Substring(0, 2) == _group);
+                    result = result.Where(f => f.Group.Substring(0, 2) == group);
                 }
                 else
                 {
-                    result = result.Where(f => f.Group == _group);
+                    result = result.Where(f => f.Group == group);
                 }
             }
 
@@ -1039,7 +1037,7 @@ namespace XtenderMultiTools.Core.Models.Database
             }
 
             // The stored total is the first minute's value. A null there throws.
-            var valueToIterate = resultHigh.First().Value.Value;
+            var storedTotal = resultHigh.First().Value.Value;
             // For AC-out with an XT off, both the size check and the percentage check are
             // bypassed, so the estimate always replaces the total. Elsewhere the checks apply only
             // to sum values.
@@ -1049,7 +1047,7 @@ namespace XtenderMultiTools.Core.Models.Database
                 {
                     // The estimate is kept only if it exceeds the stored total in magnitude and is
                     // at least 5.
-                    if (Math.Abs(calcEnergy) < Math.Abs(valueToIterate) || Math.Abs(calcEnergy) < 5)
+                    if (Math.Abs(calcEnergy) < Math.Abs(storedTotal) || Math.Abs(calcEnergy) < 5)
                     {
                         return false;
                     }
@@ -1058,7 +1056,7 @@ namespace XtenderMultiTools.Core.Models.Database
 
             // For example, a stored 10 and an estimate of 12 give 20 percent, which is enough. A
             // result below 10 percent, or NaN when both are 0, leaves the total unchanged.
-            var percentDifference = Math.Abs(100 / valueToIterate * (calcEnergy - valueToIterate));
+            var percentDifference = Math.Abs(100 / storedTotal * (calcEnergy - storedTotal));
             if (!isACout || _csvXtOff == 0)
             {
                 if (isSumValue)

@@ -399,11 +399,11 @@ namespace XtenderMultiTools.Core.Models.Database
             var firstHeader = HeadersInfoName[0];
 
             //Fist header is the file version : v5xx, Xx if fw version is 5.0 or >
-            var fileVersion = firstHeader.ToLower().Substring(0, 1);
+            var versionPrefix = firstHeader.ToLower().Substring(0, 1);
             // For example "V502" parses to 502, so only version numbers below 5 are rejected.
             var res = double.TryParse(firstHeader.Substring(1), out double fvNum);
 
-            if (fileVersion == "v" && res && fvNum < 5.0)
+            if (versionPrefix == "v" && res && fvNum < 5.0)
                 throw new Exception($"CheckAndCleanHeaders - Unsupported file version {firstHeader}.");
 
             FileVersion = HeadersInfoName[0];

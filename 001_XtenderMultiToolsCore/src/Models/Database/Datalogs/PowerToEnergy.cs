@@ -13,13 +13,13 @@ namespace XtenderMultiTools.Core.Models.Database.Datalogs
         public double EnergyACout;
         public bool EnergyACoutCalc;
 
-        public double PowerPv;
-        public bool PowerPvCalc;
+        public double EnergyPv;
+        public bool EnergyPvCalc;
 
         public double[] EnergyACinL;
         public double[] EnergyACoutL;
-        public double[] PowerPvVT;
-        public double[] PowerPvVS;
+        public double[] EnergyPvVT;
+        public double[] EnergyPvVS;
 
         public PowerToEnergy()
         {
@@ -29,14 +29,14 @@ namespace XtenderMultiTools.Core.Models.Database.Datalogs
             EnergyACout = 0;
             EnergyACoutCalc = false;
 
-            PowerPv = 0;
-            PowerPvCalc = false;
+            EnergyPv = 0;
+            EnergyPvCalc = false;
 
             // The sizes match the L1–L3 and 1–15 numbering used in DatalogTracks.
             EnergyACinL = new double[3];
             EnergyACoutL = new double[3];
-            PowerPvVT = new double[15];
-            PowerPvVS = new double[15];
+            EnergyPvVT = new double[15];
+            EnergyPvVS = new double[15];
         }
 
         #region IDisposable
@@ -54,8 +54,8 @@ namespace XtenderMultiTools.Core.Models.Database.Datalogs
             {
                 EnergyACinL = null;
                 EnergyACoutL = null;
-                PowerPvVT = null;
-                PowerPvVS = null;
+                EnergyPvVT = null;
+                EnergyPvVS = null;
             }
 
             _disposed = true;
