@@ -95,14 +95,14 @@ namespace XtenderMultiTools.Core.Models
                     };
 
                     // A null result means the dialog was cancelled and nothing changes.
-                    string folder = Mvx.IoCProvider.Resolve<IFileHelper>().ChooseFileOrFolder(null, false, filter);
+                    string templatePath = Mvx.IoCProvider.Resolve<IFileHelper>().ChooseFileOrFolder(null, false, filter);
 
-                    if (folder == null)
+                    if (templatePath == null)
                     {
                         return;
                     }
 
-                    StartWithTemplate((QuestionsViewModel)param, folder);
+                    StartWithTemplate((QuestionsViewModel)param, templatePath);
                 });
             }
         }

@@ -10,6 +10,7 @@ using XtenderMultiTools.BusinessLayer;
 using static XtenderMultiTools.BusinessLayer.ACInSource;
 using static XtenderMultiTools.BusinessLayer.Battery;
 using static XtenderMultiTools.BusinessLayer.BatteryMonitorSystem;
+using static XtenderMultiTools.Core.Models.Dependencies.RefType;
 using XtenderMultiTools.Core.Interfaces;
 using XtenderMultiTools.Core.Models.Dependencies;
 using XtenderMultiTools.Core.Models.Pages;
@@ -313,12 +314,12 @@ namespace XtenderMultiTools.Core.Models
             }
 
 
-            if (wiz["GENSET_POWER_VALUE"] is { } kva)
+            if (wiz["GENSET_POWER_VALUE"] is { } gpv)
             {
-                reader[2018].Value = Utils.ToDouble(kva);
-                // The genset power is stored twice, in kVA and multiplied by 1000, e.g. 5 gives 5
-                // and 5000.
-                reader[2019].Value = Utils.ToDouble(kva) * 1000;
+                reader[2018].Value = Utils.ToDouble(gpv);
+                // The genset power is stored twice, in W and multiplied by 1000, e.g. 5000 gives
+                // 5000 and 5000000.
+                reader[2019].Value = Utils.ToDouble(gpv) * 1000;
             }
 
             if (wiz["CIRCUIT_BREAKER_VALUE"] is { } acb)
@@ -363,10 +364,10 @@ namespace XtenderMultiTools.Core.Models
                 // Mode 1 values are scaled by half the nominal battery voltage, e.g. 48 V gives
                 // 24, so a stored 2.1 is shown as 50.4. int.Parse throws if that answer is missing
                 // or not an integer.
-                var stepVoltage = int.Parse(answers["BATTERY_NOMINAL_VOLTAGE"]) / 2d;
-                var descaledValue = reference.Value * stepVoltage;
-                descaledValue = Math.Round(Utils.InRange(descaledValue, reference.Min * stepVoltage,
-                        reference.Max * stepVoltage, reference.Step), decimalPlaces,
+                var cellCount = int.Parse(answers["BATTERY_NOMINAL_VOLTAGE"]) / 2d;
+                var descaledValue = reference.Value * cellCount;
+                descaledValue = Math.Round(Utils.InRange(descaledValue, reference.Min * cellCount,
+                        reference.Max * cellCount, reference.Step), decimalPlaces,
                     MidpointRounding.AwayFromZero);
                 manipulatedStringValue = descaledValue.ToString(CultureInfo.CurrentCulture);
             }
@@ -385,14 +386,14 @@ namespace XtenderMultiTools.Core.Models
             {
                 var lineOfEnums = unit.Trim('!').Split("!");
                 var valueToCheck = (int) reference.Value;
-                if (reference.Type == 2 || reference.Type == 22)
+                if (reference.Type == (int) RefTypes.ARRAY || reference.Type == (int) RefTypes.ARRAY_OK_ARROWS)
                 {
                     // Types 2 and 22 hold a single bit flag, and the label index is its bit
                     // position plus one, e.g. a value of 4 selects index 3.
                     unitText = lineOfEnums?[(int) Math.Log(valueToCheck, 2) + 1];
                 }
                 //Invert YES / NO for reversed reversed sentences
-                else if (reference.Type == 3 || reference.Type == 23)
+                else if (reference.Type == (int) RefTypes.FLAG_01 || reference.Type == (int) RefTypes.FLAG_01_OK_ARROWS)
                 {
                     if (new[] {1124, 1125, 1126, 1127, 1128, 1461, 1617, 1618, 1619, 1620, 1621}.Contains(
                         reference.UserRef))
@@ -405,7 +406,7 @@ namespace XtenderMultiTools.Core.Models
                     unitText = lineOfEnums?[valueToCheck + 1];
                 }
             }
-            else if (reference.Type == 4)
+            else if (reference.Type == (int) RefTypes.SIGNAL)
             {
                 // Type 4 references are shown with "S" in place of value and unit.
                 unitText = "S";
@@ -645,9 +646,9 @@ namespace XtenderMultiTools.Core.Models
 
             //Clean up directories
             var listOfFolders = new[] {"04", "05", "07", "08", "09"};
-            foreach (var device in listOfFolders)
+            foreach (var deviceFolder in listOfFolders)
             {
-                var dirPath = Path.Combine(outputFolder, device);
+                var dirPath = Path.Combine(outputFolder, deviceFolder);
                 fileHelper.DeleteDirectory(dirPath);
             }
 

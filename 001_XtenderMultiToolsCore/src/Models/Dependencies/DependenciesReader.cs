@@ -99,9 +99,9 @@ namespace XtenderMultiTools.Core.Models.Dependencies
             });
         }
 
-        private void ReadStream(string stream, Action<Dictionary<string, string>> action)
+        private void ReadStream(string csvText, Action<Dictionary<string, string>> action)
         {
-            var reader = new CsvReader(GenerateStreamReaderFromString(stream), new Configuration {Delimiter = ";", HasHeaderRecord = true});
+            var reader = new CsvReader(GenerateStreamReaderFromString(csvText), new Configuration {Delimiter = ";", HasHeaderRecord = true});
             // The first row is read as the header names. Each later row is keyed by those names,
             // so a row with more fields than headers throws.
             reader.Read();

@@ -22,7 +22,7 @@ namespace XtenderMultiTools.Core.Models.Dependencies
             {
                 // An unknown FunctionId yields null here.
                 if (Functions.ContainsKey(FunctionId) == false) return null;
-                return Functions[FunctionId] as Func<object[], double?>;
+                return Functions[FunctionId];
             }
         }
 
@@ -76,8 +76,7 @@ namespace XtenderMultiTools.Core.Models.Dependencies
                         // Small gensets are derated more. Example: 1500 W at 230 V gives
                         // 0.7*1500/230 ≈ 4.57 A, and 3000 W gives 0.8*3000/230 ≈ 10.43 A.
                         var coeff = genSetPower < 2000 ? 0.7 : 0.8;
-                        coeff = genSetPower * coeff / nominalVoltage;
-                        return coeff;
+                        return genSetPower * coeff / nominalVoltage;
                     } },
 
                     /*5*/ { 5 , (args) =>  {
@@ -88,8 +87,7 @@ namespace XtenderMultiTools.Core.Models.Dependencies
                         // Three-phase variant: the threshold moves to 5000 W and the result is per
                         // phase. Example: 6000 W at 230 V gives 0.8*6000/230/3 ≈ 6.96 A.
                         var coeff = genSetPower < 5000 ? 0.7 : 0.8;
-                        coeff = genSetPower * coeff / nominalVoltage / 3;
-                        return coeff;
+                        return genSetPower * coeff / nominalVoltage / 3;
                     }},
 
                     /*6*/ { 6 , (args) =>  {

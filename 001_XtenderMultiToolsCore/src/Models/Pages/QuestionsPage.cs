@@ -24,9 +24,7 @@ namespace XtenderMultiTools.Core.Models.Pages
                         {
                             if (question.IsVisible && answer.IsErrored)
                             {
-                                {
-                                    return false;
-                                }
+                                return false;
                             }
                         }
                     }
