@@ -11,9 +11,6 @@ namespace XtenderMultiTools.Wpf.CustomComponents {
   /// </summary>
   public partial class CustomSfChart : UserControl
   {
-    /// <summary>
-    /// The axis limits are strings, so the XAML binds them as text; null means no limit is set.
-    /// </summary>
     public static DependencyProperty SeriesProperty = DependencyProperty.Register("Series", typeof(ChartSeriesCollection), typeof(CustomSfChart));
     public static DependencyProperty TagNameProperty = DependencyProperty.Register("TagName", typeof(string), typeof(CustomSfChart));
     public static DependencyProperty HeaderTextProperty = DependencyProperty.Register("HeaderText", typeof(string), typeof(CustomSfChart));
@@ -22,6 +19,9 @@ namespace XtenderMultiTools.Wpf.CustomComponents {
     /// then an empty line.
     /// </summary>
     public static DependencyProperty LabelFormatProperty = DependencyProperty.Register("LabelFormat", typeof(string), typeof(CustomSfChart), new PropertyMetadata("dd.MM.yy\r\nHH:mm\r\n"));
+    /// <summary>
+    /// The axis limits are strings, so the XAML binds them as text; null means no limit is set.
+    /// </summary>
     public static DependencyProperty MinimumAxisProperty = DependencyProperty.RegisterAttached("MinimumAxis", typeof(string), typeof(CustomSfChart), new PropertyMetadata((object)null));
     public static DependencyProperty MaximumAxisProperty = DependencyProperty.RegisterAttached("MaximumAxis", typeof(string), typeof(CustomSfChart), new PropertyMetadata((object)null));
     /// <summary>
@@ -79,7 +79,7 @@ namespace XtenderMultiTools.Wpf.CustomComponents {
         // yields null and nothing is removed.
         if (chart.Behaviors.Count > 0)
         {
-          CustomChartTrackBallBehavior.TRACKBALL_BEHAVIORS.Remove((chart.Behaviors[0] as CustomChartTrackBallBehavior));
+          CustomChartTrackBallBehavior.TRACKBALL_BEHAVIORS.Remove(chart.Behaviors[0] as CustomChartTrackBallBehavior);
         }
         chart.Dispose();
       };

@@ -99,7 +99,7 @@ namespace XtenderMultiTools.Wpf.Implementations
 
             if (saveFileDialog.ShowDialog().GetValueOrDefault())
             {
-                MemoryStream structreamImage = GetChartStream(sfChart);
+                MemoryStream imageStream = GetChartStream(sfChart);
 
                 PdfDocument document = new PdfDocument
                 {
@@ -110,7 +110,7 @@ namespace XtenderMultiTools.Wpf.Implementations
                 };
 
                 var page = document.Pages.Add();
-                var image = PdfImage.FromStream(structreamImage);
+                var image = PdfImage.FromStream(imageStream);
                 var renderWidth = page.Graphics.ClientSize.Width;
                 var renderHeight = page.Graphics.ClientSize.Height;
                 (double, double) imageSize = AdaptToArea(image.Width, image.Height, renderWidth, renderHeight);
@@ -123,7 +123,7 @@ namespace XtenderMultiTools.Wpf.Implementations
                 renderHeight = (float)imageSize.Item2;
                 page.Graphics.DrawImage(image, (float)x, (float)y, renderWidth, renderHeight);
 
-                structreamImage.Close();
+                imageStream.Close();
                 document.Save(saveFileDialog.FileName);
                 document.Close(true);
             }

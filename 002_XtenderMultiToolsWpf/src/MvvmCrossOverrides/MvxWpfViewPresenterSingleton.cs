@@ -54,7 +54,7 @@ namespace XtenderMultiTools.Wpf.MvvmCrossOverrides
             //If it is a culture dependant view model, destroy its resources
             if (_frameworkElements.ContainsKey(elementType))
             {
-                ((_frameworkElements[elementType].ToPropertyDictionary()["ViewModel"] as ICultureDependent))?.Unload();
+                (_frameworkElements[elementType].ToPropertyDictionary()["ViewModel"] as ICultureDependent)?.Unload();
 
                 //Forces the Garbage Collector to recover the released objects and free memory
                 GC.Collect(2, GCCollectionMode.Forced);
