@@ -189,7 +189,7 @@ namespace XtenderMultiTools.Core.ViewModels
                 // This removes every handler and ends the import. It runs the same way when the
                 // import is cancelled as when it finishes, and it ends by opening the database
                 // that was imported.
-                Action action = () =>
+                Action endImport = () =>
                 {
                     Manager.CultureChanged -= cultureChanged;
                     timer.Elapsed -= elapsedAction;
@@ -217,12 +217,12 @@ namespace XtenderMultiTools.Core.ViewModels
                     sw.Start();
                     try
                     {
-                        FileInfo tempInfo = new FileInfo(file);
+                        FileInfo fileInfo = new FileInfo(file);
                         StreamReader stream = fileHelper.ReadFile(file, Encoding.UTF8);
                         ValvalixCsvParser csvParser = new ValvalixCsvParser(Encoding.UTF8.GetBytes(stream.ReadToEnd()));
                         stream.Close();
                         csvParser.Parse();
-                        CsvProcessor csvProcessor = new CsvProcessor(csvParser, databaseName, tempInfo.Name);
+                        CsvProcessor csvProcessor = new CsvProcessor(csvParser, databaseName, fileInfo.Name);
                         csvProcessor.Process();
                     }
                     catch (Exception)
@@ -234,7 +234,7 @@ namespace XtenderMultiTools.Core.ViewModels
                     //Do not measure and not count until it is totally cancel
                     if (token.IsCancellationRequested)
                     {
-                        action.Invoke();
+                        endImport.Invoke();
                         return;
                     }
                     sw.Stop();
@@ -244,7 +244,7 @@ namespace XtenderMultiTools.Core.ViewModels
                     times.Add(sw.ElapsedMilliseconds);
                 }
                 //and finally open it
-                action.Invoke();
+                endImport.Invoke();
             }, token);
         });
 
@@ -1314,7 +1314,7 @@ namespace XtenderMultiTools.Core.ViewModels
             var numDataPointTable = conn.Connection.QueryFirst<int>("SELECT COUNT(*) FROM LowDataPoints");
             if (numDataPointTable == 0)
                 return;
-            var allDateTimes = conn.Connection.Query<DateTime>("SELECT MAX(Timestamp) FROM LowDataPoints");
+            var latestTimestamp = conn.Connection.Query<DateTime>("SELECT MAX(Timestamp) FROM LowDataPoints");
             AllDates = conn.Connection.Query<DateTime>("SELECT DISTINCT(DATE(Timestamp)) FROM LowDataPoints;");
             // Min and Max throw on an empty sequence. The COUNT check above is what keeps this
             // reachable only when LowDataPoints has rows.
@@ -1323,7 +1323,7 @@ namespace XtenderMultiTools.Core.ViewModels
 
             // This first assignment to the newest timestamp runs GetData again through the setter.
             // The check in GetData that stops work while loading keeps it from reloading now.
-            SelectedDateTo = allDateTimes.First();
+            SelectedDateTo = latestTimestamp.First();
             //if new range
             if(AllDates.Count() > 0)
                 SelectedDateTo = MaxDate;
@@ -1408,20 +1408,20 @@ namespace XtenderMultiTools.Core.ViewModels
         }
 
 
-        TimeSpan TimeAverage(IEnumerable<long> listMili, int toMultiply)
+        TimeSpan TimeAverage(IEnumerable<long> durationsMs, int filesLeft)
         {
             // An empty list returns MinValue, which the countdown treats as having no estimate.
-            if (listMili == null || listMili.Count() == 0)
+            if (durationsMs == null || durationsMs.Count() == 0)
                 return TimeSpan.MinValue;
             long average = 0;
-            foreach (var ms in listMili)
+            foreach (var ms in durationsMs)
             {
                 average += ms;
             }
             // Integer division, so the average is rounded down to whole milliseconds.
-            average /= listMili.Count();
+            average /= durationsMs.Count();
 
-            return TimeSpan.FromMilliseconds(average * toMultiply);
+            return TimeSpan.FromMilliseconds(average * filesLeft);
         }
         #endregion
         public override void Prepare(string parameter)
